@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using UnityEngine.UI;
-using Melsavia.Tutorial;
 using Google2u;
 using System.Collections.Generic;
 

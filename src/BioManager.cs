@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Melsavia.Tutorial;
 using Google2u;
 
 /// <summary>

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Tacticsoft;
 using Google2u;
 using System.Collections;
 using System.Collections.Generic;

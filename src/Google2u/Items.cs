@@ -3,58 +3,6 @@ namespace Google2u {
 	using System.Collections.Generic;
 	using UnityEngine;
 
-	/// <summary>
-	/// Serializable so Unity can serialize the public string fields of each row. The row holds one
-	/// item's Id, a short Name and one description per language.
-	/// </summary>
-	[Serializable]
-	public sealed class ItemsRow : IGoogle2uRow {
-		/// <summary>
-		/// Matches the rowIds member name at this row's position in Items.Rows, e.g. "catalog_1"
-		/// for index 0. Lookups rely on that match, not on this field.
-		/// </summary>
-		public string Id;
-		/// <summary>
-		/// Short label, not required to be unique. Some entries keep trailing spaces or lower-case
-		/// text exactly as given.
-		/// </summary>
-		public string Name;
-		public string English;
-		public string Spanish;
-		public string French;
-		public string Portuguese;
-		public string Russian;
-		public string ChineseS;
-		public string ChineseT;
-		public string Japanese;
-
-		/// <summary>
-		/// Parameters are positional and all strings, so the compiler cannot catch two columns
-		/// passed in the wrong order. Keep the order Id, Name, English, Spanish, French,
-		/// Portuguese, Russian, ChineseS, ChineseT, Japanese.
-		/// </summary>
-		public ItemsRow(string Id, string Name, string English, string Spanish, string French, string Portuguese, string Russian, string ChineseS, string ChineseT, string Japanese) {
-			this.Id = Id;
-			this.Name = Name;
-			this.English = English;
-			this.Spanish = Spanish;
-			this.French = French;
-			this.Portuguese = Portuguese;
-			this.Russian = Russian;
-			this.ChineseS = ChineseS;
-			this.ChineseT = ChineseT;
-			this.Japanese = Japanese;
-		}
-
-		/// <summary>
-		/// Returns the Id field required by IGoogle2uRow. Callers get exactly the text stored at
-		/// construction, e.g. "catalog_1".
-		/// </summary>
-		public string GetId() {
-			return Id;
-		}
-	}
-
 	public sealed class Items : IGoogle2uDB {
 		/// <summary>
 		/// These strings repeat the rowIds member names in the same order, so rowNames[i] names the

@@ -3,41 +3,6 @@ using System.Collections.Generic;
 
 namespace Google2u
 {
-    /// <summary>
-    /// Serializable so Unity can store and show rows in the inspector and in assets.
-    /// </summary>
-    [System.Serializable]
-	public sealed class Sheet1Row : Google2u.IGoogle2uRow
-	{
-		public string key;
-		public string en;
-		public string es;
-		public string fr;
-		public string pt;
-		public string ru;
-		public string zhCN;
-		public string zhTW;
-		public string ja;
-
-		/// <summary>
-		/// Takes the arguments in the fixed order key, en, es, fr, pt, ru, zhCN, zhTW, ja. All are
-		/// strings, so swapping two language arguments compiles cleanly but shows the wrong
-		/// language.
-		/// </summary>
-		public Sheet1Row(string key, string en, string es, string fr, string pt, string ru, string zhCN, string zhTW, string ja)
-		{
-			this.key = key;
-			this.en = en;
-			this.es = es;
-			this.fr = fr;
-			this.pt = pt;
-			this.ru = ru;
-			this.zhCN = zhCN;
-			this.zhTW = zhTW;
-			this.ja = ja;
-		}
-	}
-
 	/// <summary>
 	/// The table of all keyed texts, built once as a lazily created singleton. Each row can be read
 	/// by rowIds value or by key name. The row list, the rowIds enum and the rowNames array are

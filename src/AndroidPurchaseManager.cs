@@ -215,6 +215,7 @@ public class AndroidPurchaseManager : MonoBehaviour {
 		AndroidInAppPurchaseManager.ActionRetrieveProducsFinished -= OnRetriveProductsFinished;
 		if (result.isSuccess) {
 			_isInited = true;
+			instance.LoadAndWriteProducts(SA_Singleton<AndroidInAppPurchaseManager>.Instance.Inventory);
 		}
 		
 		Debug.Log ("Connection Responce: " + result.response + " " + result.message);

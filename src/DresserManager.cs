@@ -270,6 +270,7 @@ public class DresserManager : MonoBehaviour {
 		// instance is set only after the lists exist, so code that reads it never sees them
 		// unbuilt.
 		instance = this;
+		ReloadBoutiqueCatalogs ();
 	}
 	void UpdateCartPrice()
 	{

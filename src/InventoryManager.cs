@@ -265,6 +265,7 @@ public class InventoryManager : MonoBehaviour
         {
             ItemManager.instance.UseCoins(1);
             ItemManager.instance.AddLuck(1);
+            UpdateLuckEvent?.Invoke(Mathf.RoundToInt(ItemManager.instance.GetFixedLuck() * 100));
             // Turning the particles off and on again restarts them when they are already playing.
             LuckyParticles.SetActive(false);
             LuckyParticles.SetActive(true);
@@ -354,7 +355,7 @@ public class InventoryManager : MonoBehaviour
 
             // Trigger and hide calls run in a different order depending on whether the cat is
             // wandering.
-            if (Cat.maincat.currentState == CatState.Wander)
+            if (Cat.maincat.currentState == eCatState.Wander)
             {
                 StartCoroutine(DisableBuyRandom());
                 Cat.maincat.TriggerCatSkinBought();

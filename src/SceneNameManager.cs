@@ -86,6 +86,7 @@ public class SceneNameManager : MonoBehaviour {
             }
         }
                 
+        InventoryManager.instance.currentType = InventoryType.cats;
         bioManager.EnableBioNoDrag(selectedCatImage);    
     }
 

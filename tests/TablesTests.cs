@@ -1,24 +1,32 @@
 using Google2u;
+using UnityEngine;
 using Xunit;
 
-// The Google2u tables, read by id and by name through their row classes.
+// The Google2u tables read through LocalizeText, as the game's labels and bios read them.
+[Collection("Engine")]
 public class TablesTests
 {
 	[Fact]
-	public void Sheet1RowsHoldEveryLanguage()
+	public void TextsFollowTheLanguage()
 	{
-		Assert.Equal("Free", Sheet1.Instance.GetRow(Sheet1.rowIds.free).GetStringDataByIndex(0));
+		LocalizeText.CurrentLenguage = SystemLanguage.English;
+		Assert.Equal("Free", LocalizeText.GetTextOnRow(Sheet1.rowIds.free));
+		LocalizeText.CurrentLenguage = SystemLanguage.Spanish;
+		Assert.Equal("Gratis", LocalizeText.GetTextOnRow(Sheet1.rowIds.free));
 		Assert.Equal("Gratis", Sheet1.Instance.GetRow("free").GetStringDataByIndex(1));
 	}
 
 	[Fact]
-	public void CatAndItemRowsKeepTheNameBeforeTheLanguages()
+	public void BiosReadNameAndLanguageColumns()
 	{
-		CatsRow cat = Cats.Instance.GetRow(Cats.rowIds.skin_1);
-		Assert.Equal("Neko", cat.GetStringDataByIndex(0));
-		Assert.Equal("You'll never see it coming.", cat.GetStringDataByIndex(1));
+		RoomData.LevelID = 0;
+		LocalizeText.CurrentLenguage = SystemLanguage.English;
+		Assert.Equal("Neko", LocalizeText.GetTextOnNameBIO(Cats.rowIds.skin_1));
+		Assert.Equal("You'll never see it coming.", LocalizeText.GetTextOnRowBIO(Cats.rowIds.skin_1));
+		Assert.StartsWith("Cats like to eat fish", LocalizeText.GetTextOnRowBIOItem(Items.rowIds.catalog_2));
+		LocalizeText.CurrentLenguage = SystemLanguage.French;
+		Assert.StartsWith("D'après les cartoons", LocalizeText.GetTextOnRowBIOItem(Items.rowIds.catalog_2));
 		Assert.Equal("Ximena", Cats.Instance.GetRow("skin_2").GetStringDataByIndex(0));
-		Assert.StartsWith("Cats like to eat fish", Items.Instance.GetRow(Items.rowIds.catalog_2).GetStringDataByIndex(1));
-		Assert.StartsWith("D'après les cartoons", Items.Instance.GetRow("catalog_2").GetStringDataByIndex(3));
+		Assert.Equal("Fish", Items.Instance.GetRow("catalog_2").GetStringDataByIndex(0));
 	}
 }

@@ -1,0 +1,1 @@
+public enum eCurrency {coins, gems, money}

@@ -1,0 +1,181 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+// The rooms' mini-games run by GamePoppeer: bubbles, the food catch, the attack game; one score.
+[Collection("Engine")]
+public class MiniGameTests
+{
+	GamePoppeer gp;
+	ItemManager items;
+
+	static T Ui<T>(string name, Component parent) where T : Component
+	{
+		T c = TestHost.Add<T>(name);
+		c.transform.SetParent(parent.transform);
+		return c;
+	}
+
+	void Build(int room)
+	{
+		TestHost.Boot();
+		RoomData.LevelID = room;
+		EngineHost.Build(() => {
+			SpriteManager sprites = TestHost.Add<SpriteManager>("SpriteManager");
+			sprites.PopReward = new List<Sprite> { Resources.Load<Sprite>("coin"), Resources.Load<Sprite>("gem"), Resources.Load<Sprite>("paw") };
+			SoundManager sound = TestHost.Add<SoundManager>("SoundManager");
+			sound.Muted = true;
+			sound.MusicSource = sound.gameObject.AddComponent<AudioSource>();
+			items = TestHost.Add<ItemManager>("ItemManager");
+			ItemManager.instance = items;
+			TestHost.Add<AndroidPurchaseManager>("Purchases").CoinSKUS = new string[0];
+
+			gp = TestHost.Add<GamePoppeer>("GamePoppeer");
+			gp.MiniGameButton = Ui<Image>("MiniGameButton", gp);
+			gp.GameIcons = new Sprite[4];
+			gp.PopText = Ui<Text>("Score", gp);
+			gp.GamePanels = new GameObject[4];
+			for (int i = 0; i < 4; i++) {
+				gp.GamePanels[i] = Ui<RectTransform>("Game" + i, gp).gameObject;
+				gp.GamePanels[i].SetActive(false);
+			}
+			gp.BubbleArea = Ui<RectTransform>("Bubbles", gp.GamePanels[0].transform);
+			gp.BubbleArea.sizeDelta = new Vector2(400, 600);
+			BubblePopper bubble = TestHost.Add<BubblePopper>("Bubble");
+			bubble.gameObject.AddComponent<Image>();
+			bubble.gameObject.AddComponent<Animator>();
+			bubble.RewardSprite = Ui<Image>("Reward", bubble);
+			bubble.gameObject.AddComponent<Button>().onClick.AddListener(bubble.Tap);
+			gp.PopperPrefab = EngineHost.Asset(bubble);
+
+			gp.FoodArea = Ui<RectTransform>("Food", gp.GamePanels[1].transform);
+			gp.FatCat = Ui<RectTransform>("ChubbyCat", gp.FoodArea);
+			gp.FatCat.localPosition = new Vector3(0, -300, 0);
+			gp.FatCat.sizeDelta = new Vector2(1000, 200);
+			gp.minXValue = -300;
+			gp.maxXValue = 300;
+			MinigameFoodItem food = TestHost.Add<MinigameFoodItem>("FoodItem");
+			food.mImage = food.gameObject.AddComponent<Image>();
+			food.gameObject.AddComponent<Button>().onClick.AddListener(food.Tap);
+			gp.FoodPrefab = EngineHost.Asset(food);
+		});
+		EngineHost.Step();
+	}
+
+	int Paid()
+	{
+		return GamePoppeer.PopCount + items.GetCoins() + items.GetGems();
+	}
+
+	[Fact]
+	public void BubbleGamePopsABubbleAndReportsTheScore()
+	{
+		Build(0);
+		gp.StartGame();
+		Assert.True(gp.OnGame);
+		BubblePopper bubble = gp.BubbleArea.GetComponentInChildren<BubblePopper>();
+		EngineHost.Click(bubble.gameObject);
+		// A coin bubble pays 2 coins, any other a point.
+		Assert.Equal(1, GamePoppeer.PopCount + items.GetCoins() / 2);
+		Assert.Equal(GamePoppeer.PopCount.ToString(), gp.PopText.text);
+
+		gp.EndGame();
+		Assert.False(gp.OnGame);
+		Assert.False(bubble.gameObject.activeSelf);
+		Assert.False(gp.GamePanels[0].activeSelf);
+		Assert.Equal(new KeyValuePair<string, long>("LEADERBOARD_ID_1", GamePoppeer.PopCount), GooglePlayManager.SubmittedScores.Single());
+		Assert.Contains(EngineHost.AnalyticsEvents, e => e.name == "Exit Game");
+		Assert.Empty(EngineHost.Errors);
+	}
+
+	[Fact]
+	public void FoodDroppedOnTheChubbyCatPays()
+	{
+		Build(1);
+		gp.StartGame();
+		MinigameFoodItem food = gp.FoodArea.GetComponentInChildren<MinigameFoodItem>();
+		EngineHost.Step(5);
+		EngineHost.Click(food.gameObject);
+		EngineHost.Wait(0.6f);
+
+		Assert.False(food.gameObject.activeSelf);
+		Assert.True(Paid() > 0);
+		Assert.Empty(EngineHost.Errors);
+	}
+
+	[Fact]
+	public void CaughtFoodRewardsByKind()
+	{
+		Build(1);
+		RectTransform near = Ui<RectTransform>("Near", gp.FoodArea);
+		near.localPosition = new Vector3(0, -250, 0);
+		near.sizeDelta = new Vector2(110, 110);
+		RectTransform far = Ui<RectTransform>("Far", gp.FoodArea);
+
+		Assert.False(gp.CheckFatCatDrop(far, eMiniGameFood.gem));
+		Assert.True(gp.CheckFatCatDrop(near, eMiniGameFood.coin));
+		Assert.Equal(2, items.GetCoins());
+		gp.CheckFatCatDrop(near, eMiniGameFood.gem);
+		Assert.Equal(1, items.GetGems());
+		gp.CheckFatCatDrop(near, eMiniGameFood.cake);
+		Assert.Equal(1, GamePoppeer.PopCount);
+		gp.CheckFatCatDrop(near, eMiniGameFood.goldencat);
+		Assert.Equal(11, GamePoppeer.PopCount);
+		Assert.Equal("11", gp.PopText.text);
+	}
+
+	[Fact]
+	public void AttackHitsAddToTheRoomScore()
+	{
+		Build(3);
+		MiniGame4 game = null;
+		EngineHost.Build(() => {
+			game = gp.GamePanels[3].AddComponent<MiniGame4>();
+			game.GetComponent<RectTransform>().sizeDelta = new Vector2(800, 800);
+			game.player = Ui<Image>("Player", game);
+			game.playerIdleFramesUrls = new[] { "idle" };
+			game.playerAttackFramesUrls = new[] { "a1", "a2", "a3", "a4" };
+			game.enemiesUrls = Enumerable.Range(0, 7).Select(i => "enemy" + i).ToArray();
+			game.enemies = new[] { Ui<Image>("Enemy", game) };
+			game.enemies[0].gameObject.AddComponent<MiniGameItem>();
+			game.enemies[0].transform.localPosition = new Vector3(100, 0, 0);
+			game.enemiesSpeed = 1;
+			game.enemiesSpawnTime = 5;
+			game.leftLimit = game.rightLimit = 200;
+			game.hit = Ui<Image>("Hit", game);
+			game.button = Ui<Image>("AttackButton", game).gameObject;
+			game.button.AddComponent<ScaleOnEnable>();
+		});
+		gp.StartGame();
+		EngineHost.Step();
+		// The enemy's kind is rolled at random; id 5 scores 9.
+		game.enemies[0].GetComponent<MiniGameItem>().id = 5;
+		game.PlayerAttack();
+		EngineHost.Wait(0.5f);
+		Assert.Equal(9, gp.BubblesPopped);
+		Assert.Equal(9, GamePoppeer.PopCount);
+
+		gp.EndGame();
+		Assert.Equal(new KeyValuePair<string, long>("LEADERBOARD_ID_4", 9), GooglePlayManager.SubmittedScores.Single());
+		Assert.Empty(EngineHost.Errors);
+	}
+
+	[Fact]
+	public void GameEndsAfterItsTimeAndTheNextStartsFromZero()
+	{
+		Build(0);
+		gp.StartGame();
+		GamePoppeer.PopCount = 4;
+		EngineHost.Wait(gp.GameTime + 1);
+		Assert.False(gp.OnGame);
+		Assert.Empty(gp.BubbleArea.GetComponentsInChildren<BubblePopper>());
+		Assert.Equal(4, GooglePlayManager.SubmittedScores.Single().Value);
+
+		gp.StartGame();
+		Assert.Equal(0, gp.BubblesPopped);
+		Assert.Equal("0", gp.PopText.text);
+		Assert.Empty(EngineHost.Errors);
+	}
+}

@@ -13,6 +13,7 @@ public static partial class Scenes
 	static void MainScene()
 	{
 		Camera camera = MainCamera(-0.3f, 0);
+		OnChange.Clear();
 
 		// The managers, in the order their Start must run: InventoryManager listens to ItemManager
 		// before TutorialManager loads the room; PostItManager reads the loaded room.
@@ -393,6 +394,7 @@ public static partial class Scenes
 		Loc("EditName", bio.CatBIOGO.transform, Sheet1.rowIds.catbio_EditName);
 		GameObject field = Rect("CatNameField", bio.CatBIOGO.transform, true, 300, 60).gameObject;
 		bio.TextArea = Add<InputField>(field);
+		OnChange[field] = () => bio.SaveNameChange(bio.TextArea);
 		bio.BioArea = Label("CatBioText", bio.CatBIOGO.transform);
 		ButtonTo("ShareCat", bio.CatBIOGO.transform, Sheet1.rowIds.share_share, bio.ShareCat);
 		bio.ItemBIOGO = Go("ItemBio", b, false);
@@ -465,6 +467,7 @@ public static partial class Scenes
 		Loc("NotificationsTitle", s, Sheet1.rowIds.settings_notifications);
 		settings.NOTIFTEXT = Label("NotificationsState", ButtonTo("NotificationsToggle", s, settings.ToggleNotifications).transform);
 		settings.MusicSlider = Add<Slider>(Rect("MusicSlider", s, true, 400, 40).gameObject);
+		OnChange[settings.MusicSlider.gameObject] = settings.UpdateMusicWSlider;
 		Loc("LanguageTitle", s, Sheet1.rowIds.settings_language);
 		settings.USAFLAG = ButtonTo("FlagEnglish", s, settings.SetLenguageEnglish);
 		settings.MEXFLAG = ButtonTo("FlagSpanish", s, settings.SetLenguageSpanish);

@@ -5,6 +5,8 @@
 //                                     is an int, float, bool, string or a scene object's name
 //   tap <GameObject>                  a pointer click on that scene object
 //   down <x> <y> | move <x> <y> | up  the pointer (screen pixels)
+//   set <GameObject> [value]          drags a slider to the value, or types the text into a
+//                                     field and ends the edit
 //   key escape                        the back button
 //   wait <seconds>                    steps simulated time
 //   show | prefs | quit
@@ -89,6 +91,8 @@ public static class Program
 			EngineHost.PointerUp();
 			EngineHost.Step();
 			return "up";
+		case "set":
+			return Set(line.Substring(3).Trim());
 		case "key":
 			if (words.Length < 2 || words[1] != "escape")
 				return "keys: escape";
@@ -103,13 +107,37 @@ public static class Program
 		case "prefs":
 			return Prefs();
 		default:
-			return "commands: call, tap, down, move, up, key escape, wait, show, prefs, quit";
+			return "commands: call, tap, set, down, move, up, key escape, wait, show, prefs, quit";
 		}
 	}
 
 	static Vector2 Point(string[] words)
 	{
 		return new Vector2(float.Parse(words[1], CultureInfo.InvariantCulture), float.Parse(words[2], CultureInfo.InvariantCulture));
+	}
+
+	// ---- set: a slider dragged or a field typed into, then what the scene wired to its change ----
+	static string Set(string rest)
+	{
+		int space = rest.IndexOf(' ');
+		string name = space < 0 ? rest : rest.Substring(0, space);
+		string value = space < 0 ? string.Empty : rest.Substring(space + 1);
+		GameObject control = Find(name);
+		if (!control.activeInHierarchy)
+			return control.name + " is not shown";
+		Slider slider = control.GetComponent<Slider>();
+		InputField field = control.GetComponent<InputField>();
+		if (slider != null)
+			slider.value = float.Parse(value, CultureInfo.InvariantCulture);
+		else if (field != null)
+			field.text = value;
+		else
+			return control.name + " is neither a slider nor a field";
+		Action changed;
+		if (Scenes.OnChange.TryGetValue(control, out changed))
+			changed();
+		EngineHost.Step();
+		return control.name + " set to \"" + value + "\"";
 	}
 
 	// ---- call: what a button's onClick does ----

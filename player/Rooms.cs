@@ -52,7 +52,7 @@ public static class Rooms
 		// Its taps reach MouseDown as the scene's pointer trigger would send them.
 		Make.Add<Button>(golden).onClick.AddListener(tapper.MouseDown);
 
-		// Skins are "skin_" + (id + 1); the idle sprites of room 0 count from 0, the others from 1.
+		// Skins and idle sprites are numbered id + 1.
 		int catCount = CatCount(room);
 		RoomCatGenerator catGenerator = Make.Add<RoomCatGenerator>(root);
 		catGenerator.parentNode = cats;
@@ -60,9 +60,14 @@ public static class Rooms
 		catGenerator.roomCatSprite = new List<Sprite>();
 		for (int i = 0; i < catCount; i++) {
 			catGenerator.catSkins.Add(Make.Spr(load + "Sprites/CatSkins/skin_" + (i + 1)));
-			catGenerator.roomCatSprite.Add(Make.Spr(load + "Sprites/RoomCats/A/a" + (i + (room == 0 ? 0 : 1))));
+			catGenerator.roomCatSprite.Add(Make.Spr(load + "Sprites/RoomCats/A/a" + (i + 1)));
 		}
 		Generate(catGenerator);
+		// Room 0's cats carry the skin number (id + 1) as nameID: BioManager and SceneCat shift
+		// nameID by one only outside level 0.
+		if (room == 0)
+			foreach (SceneCat cat in cats.gameObject.GetComponentsInChildren<SceneCat>(true))
+				cat.nameID = cat.ID + 1;
 
 		RoomItemGenerator itemGenerator = Make.Add<RoomItemGenerator>(root);
 		itemGenerator.parentNode = items;

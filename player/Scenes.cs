@@ -1,5 +1,6 @@
 // The scenes of the build, in build order: 0 the loading scene, 1 the basement, and "TestScene",
 // the main scene (MainScene.cs). Each builder creates what the scene file would hold.
+using System.Collections.Generic;
 using Google2u;
 using UnityEngine;
 using UnityEngine.UI;
@@ -9,6 +10,9 @@ public static partial class Scenes
 {
 	// The UI roots of the scene on screen, walked by the "show" command.
 	public static Transform[] UiRoots = new Transform[0];
+
+	// What the scene wired to a slider's value change or a field's end of edit (the "set" command).
+	public static Dictionary<GameObject, System.Action> OnChange = new Dictionary<GameObject, System.Action>();
 
 	public static void RegisterAll()
 	{

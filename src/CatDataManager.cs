@@ -5,7 +5,7 @@ using UnityEngine;
 /// <summary>
 /// Saves the main cat's trip per room. The prefix is the room's save prefix (RoomData.LoadName):
 /// empty for room 0, the room path plus "/" otherwise. A trip lasts from the send until its item
-/// is taken, so a cat that is back but not yet tapped still counts as kleptoing.
+/// is taken, so a cat that is back but not yet tapped still counts as out on its trip.
 /// </summary>
 public static class CatDataManager {
 
@@ -23,7 +23,7 @@ public static class CatDataManager {
 
 	public static bool WasKleptoing(string iPrefix)
 	{
-		return PlayerPrefs.GetInt ("KLEPTOING" + iPrefix) == 1;
+		return PlayerPrefs.GetInt ("ONTRIP" + iPrefix) == 1;
 	}
 
 	public static int LoadTripItem(string iPrefix)
@@ -38,7 +38,7 @@ public static class CatDataManager {
 
 	public static void SaveTrip(string iPrefix, DateTime iReturnDate, int iItem, int iCoins)
 	{
-		PlayerPrefs.SetInt ("KLEPTOING" + iPrefix, 1);
+		PlayerPrefs.SetInt ("ONTRIP" + iPrefix, 1);
 		PlayerPrefs.SetInt ("TRIPITEM" + iPrefix, iItem);
 		PlayerPrefs.SetInt ("TRIPCOINS" + iPrefix, iCoins);
 		SaveReturnDate (iPrefix, iReturnDate);
@@ -52,7 +52,7 @@ public static class CatDataManager {
 
 	public static void ClearTrip(string iPrefix)
 	{
-		PlayerPrefs.DeleteKey ("KLEPTOING" + iPrefix);
+		PlayerPrefs.DeleteKey ("ONTRIP" + iPrefix);
 		PlayerPrefs.DeleteKey ("TRIPITEM" + iPrefix);
 		PlayerPrefs.DeleteKey ("TRIPCOINS" + iPrefix);
 		PlayerPrefs.DeleteKey ("RETURNDATE" + iPrefix);

@@ -124,16 +124,7 @@ public class GamePoppeer : MonoBehaviour {
 
 	void SpawnBubble()
 	{
-		BubblePopper lPopper;
-		if (Poppers.Count > 0) {
-			lPopper = Poppers[0];
-			Poppers.RemoveAt(0);
-		} else {
-			GameObject lObject = (GameObject)Instantiate(PopperPrefab.gameObject);
-			lObject.transform.SetParent(BubbleArea);
-			lPopper = lObject.GetComponent<BubblePopper>();
-			Spawned.Add(lObject);
-		}
+		BubblePopper lPopper = TakeFromPool(Poppers, PopperPrefab, BubbleArea);
 		// One bubble in five pays coins, the others a point.
 		lPopper.rewardType = Random.Range(0, 5) == 0 ? eRewardType.coin : eRewardType.point;
 		Rect lRect = BubbleArea.rect;
@@ -145,20 +136,25 @@ public class GamePoppeer : MonoBehaviour {
 
 	void SpawnFood()
 	{
-		MinigameFoodItem lFood;
-		if (Fruits.Count > 0) {
-			lFood = Fruits[0];
-			Fruits.RemoveAt(0);
-		} else {
-			GameObject lObject = (GameObject)Instantiate(FoodPrefab.gameObject);
-			lObject.transform.SetParent(FoodArea);
-			lFood = lObject.GetComponent<MinigameFoodItem>();
-			Spawned.Add(lObject);
-		}
+		MinigameFoodItem lFood = TakeFromPool(Fruits, FoodPrefab, FoodArea);
 		// Food enters from either edge of the lane and slides across it.
 		float lX = Random.Range(0, 2) == 0 ? minXValue : maxXValue;
 		lFood.EnableAtPosition(new Vector3(lX, FoodLaneY, 0f));
 		lFood.gameObject.SetActive(true);
+	}
+
+	// A pooled one, or a new copy of the prefab in its area.
+	T TakeFromPool<T>(List<T> iPool, T iPrefab, RectTransform iArea) where T : Component
+	{
+		if (iPool.Count > 0) {
+			T lItem = iPool[0];
+			iPool.RemoveAt(0);
+			return lItem;
+		}
+		GameObject lObject = (GameObject)Instantiate(iPrefab.gameObject);
+		lObject.transform.SetParent(iArea);
+		Spawned.Add(lObject);
+		return lObject.GetComponent<T>();
 	}
 
 	public void ReturnPopper(BubblePopper iPopper)

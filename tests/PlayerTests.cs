@@ -160,6 +160,20 @@ public class PlayerTests : IDisposable
 		Assert.True(Child("Room1", "Badge").activeSelf);
 	}
 
+	// Job 12: a furnished room opens the next one for free, with no gems at all.
+	[Fact]
+	public void FurnishedRoomUnlocksTheNextForFree()
+	{
+		Played(() => {
+			for (int i = 1; i < RoomData.roomsItemsCount[0]; i++)
+				PlayerPrefs.SetInt("UNLOCKEDI_" + i, 1);
+			PlayerPrefs.SetInt("GEMS", 0);
+		});
+		Run("tap RoomsButton", "tap Room2", "tap Yes");
+		Assert.True(PlayerPrefs.HasKey(RoomData.Rooms[1]));
+		Assert.Equal(0, ItemManager.instance.GetGems());
+	}
+
 	// Job 14
 	[Fact]
 	public void CalendarPaysTheNextDayOfTheChain()

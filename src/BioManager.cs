@@ -311,9 +311,8 @@ public class BioManager : MonoBehaviour {
 			Count++;
 		}
 
-		// When the current item is the only unlocked one, ResultId stays -1 and the indexer is
-		// called with -1.
-		return ItemManager.instance.RoomItems[ResultId].holdeableSprite;
+		// When the current item is the only unlocked one, ResultId stays -1 and it stays on itself.
+		return ItemManager.instance.RoomItems[ResultId < 0 ? ItemId : ResultId].holdeableSprite;
 	}
 
 	private Sprite GetNextUnlockedItem()
@@ -360,7 +359,7 @@ public class BioManager : MonoBehaviour {
 			Count++;
 		}
 		
-		return ItemManager.instance.RoomItems[ResultId].holdeableSprite;
+		return ItemManager.instance.RoomItems[ResultId == 9999 ? ItemId : ResultId].holdeableSprite;
 	}
 
 	public void NextBioPage()

@@ -75,6 +75,9 @@ public class Cat : MonoBehaviour, IPointerClickHandler, IPointerDownHandler, IPo
 	public void Init()
 	{
 		string prefix = RoomData.LoadName;
+		// An unfinished tutorial starts again from the skin roll, so its trip is forgotten.
+		if (!PlayerPrefs.HasKey("LastTutorialPath"))
+			CatDataManager.ClearTrip(prefix);
 		currentSkin = PlayerPrefs.GetInt("CATSKIN" + prefix);
 		carryingItem = false;
 		FakeCat.gameObject.SetActive(false);
@@ -225,6 +228,12 @@ public class Cat : MonoBehaviour, IPointerClickHandler, IPointerDownHandler, IPo
 
 	void ReturnFromTrip()
 	{
+		// Back by game time before the saved date: the badges and the redirect read the date.
+		if (returnDate > DateTime.Now)
+		{
+			returnDate = DateTime.Now;
+			CatDataManager.SaveReturnDate(RoomData.LoadName, returnDate);
+		}
 		currentState = eCatState.Wander;
 		carryingItem = true;
 		SetVisible(true);
@@ -241,8 +250,6 @@ public class Cat : MonoBehaviour, IPointerClickHandler, IPointerDownHandler, IPo
 		if (currentState != eCatState.Hidden)
 			return;
 
-		returnDate = DateTime.Now;
-		CatDataManager.SaveReturnDate(RoomData.LoadName, returnDate);
 		ReturnFromTrip();
 	}
 
@@ -377,13 +384,14 @@ public class Cat : MonoBehaviour, IPointerClickHandler, IPointerDownHandler, IPo
 
 	IEnumerator HideAndChangeRoutine(int iSkin)
 	{
+		// Bought at once, so a room change during the poof can't lose it.
+		currentSkin = iSkin;
+		UnlockCurrentSkin();
+		SaveCurrentSkin();
 		SetVisible(false);
 		SoundManager.instance.PlaySound("Poof");
 		yield return new WaitForSeconds(0.5f);
 
-		currentSkin = iSkin;
-		UnlockCurrentSkin();
-		SaveCurrentSkin();
 		ShowSkin();
 		SetVisible(currentState == eCatState.Wander);
 
@@ -421,12 +429,13 @@ public class Cat : MonoBehaviour, IPointerClickHandler, IPointerDownHandler, IPo
 	}
 
 	/// <summary>
-	/// After a rename in the bio: shows the cat's name, and a name equal to the next basement word
-	/// saves that key and opens the basement; a later word out of order is refused.
+	/// After a rename in the bio: shows the cat's name, and a typed name equal to the next basement
+	/// word saves that key and opens the basement; a later word out of order is refused.
 	/// </summary>
 	public void UpdateCatName()
 	{
-		string word = ShowCatName().Trim().ToLower();
+		ShowCatName();
+		string word = FindObjectOfType<BioManager>().TextArea.text.Trim().ToLower();
 		int next = PlayerPrefs.HasKey("BASEMENTKEY_LASTID") ? PlayerPrefs.GetInt("BASEMENTKEY_LASTID") + 1 : 0;
 
 		for (int i = next; i < BasementKeys.Length; i++)

@@ -15,8 +15,9 @@ public static class CatDataManager {
 
 		if (PlayerPrefs.HasKey ("RETURNDATE" + iPrefix))
 		{
-			// Written with ToString and read back in the current culture, as WeeklySale does.
-			result = DateTime.Parse (PlayerPrefs.GetString ("RETURNDATE" + iPrefix), CultureInfo.CurrentCulture, DateTimeStyles.AssumeLocal);
+			// Written and read in the invariant culture, so a change of the device's language
+			// can't make the saved date unreadable.
+			result = DateTime.Parse (PlayerPrefs.GetString ("RETURNDATE" + iPrefix), CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal);
 		}
 		return result;
 	}
@@ -46,7 +47,7 @@ public static class CatDataManager {
 
 	public static void SaveReturnDate(string iPrefix, DateTime iDate)
 	{
-		PlayerPrefs.SetString ("RETURNDATE" + iPrefix, iDate.ToString ());
+		PlayerPrefs.SetString ("RETURNDATE" + iPrefix, iDate.ToString (CultureInfo.InvariantCulture));
 		PlayerPrefs.Save ();
 	}
 

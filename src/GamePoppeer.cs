@@ -58,6 +58,9 @@ public class GamePoppeer : MonoBehaviour {
 
 	public void StartGame()
 	{
+		if (OnGame) {
+			return;
+		}
 		GameID = RoomData.LevelID;
 		OnGame = true;
 		PopCount = 0;

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 
 /// <summary>
@@ -17,7 +18,7 @@ public class GoldenCatManager : MonoBehaviour {
 		instance = this;
 		if(PlayerPrefs.HasKey("NextGoldenCat"))
 		{
-			NextGoldenCat = DateTime.Parse(PlayerPrefs.GetString("NextGoldenCat"));
+			NextGoldenCat = DateTime.Parse(PlayerPrefs.GetString("NextGoldenCat"), CultureInfo.InvariantCulture);
 		}
 		else
 		{
@@ -45,6 +46,6 @@ public class GoldenCatManager : MonoBehaviour {
 	public void UpdateTime()
 	{
 		NextGoldenCat = DateTime.Now.AddMinutes(10);
-		PlayerPrefs.SetString("NextGoldenCat", NextGoldenCat.ToString());
+		PlayerPrefs.SetString("NextGoldenCat", NextGoldenCat.ToString(CultureInfo.InvariantCulture));
 	}
 }

@@ -41,14 +41,18 @@ public class ItemManager : MonoBehaviour {
 		for (int i = 0; i < items.Length; i++)
 		{
 			RoomItems[items[i].ID] = items[i];
-			// Item 0 is the room's own furniture: it has no catalog page and is always there.
-			bool unlocked = items[i].ID == 0 || PlayerPrefs.GetInt("UNLOCKEDI_" + items[i].ID + RoomData.LoadName) == 1;
+			bool unlocked = PlayerPrefs.GetInt("UNLOCKEDI_" + items[i].ID + RoomData.LoadName) == 1;
 			if (unlocked)
 			{
 				UnlockedItems.Add(items[i].ID);
+			}
+			// Item 0 is the room's own furniture: always there, with no catalog page, so it is not
+			// one of the items to collect (but it counts as furnished).
+			if (unlocked || items[i].ID == 0)
+			{
 				items[i].LoadSpriteData();
 			}
-			items[i].gameObject.SetActive(unlocked);
+			items[i].gameObject.SetActive(unlocked || items[i].ID == 0);
 		}
 
 		SceneCat[] cats = RoomData.RoomNode.GetComponentsInChildren<SceneCat>(true);
@@ -179,7 +183,7 @@ public class ItemManager : MonoBehaviour {
 
 	/// <summary>
 	/// The item a trip brings: with chance iNewChance one the room lacks, otherwise one already
-	/// owned. With nothing owned yet (item 0 aside) it is always new; with the room full always owned.
+	/// owned. With nothing owned yet it is always new; with the room full always owned.
 	/// </summary>
 	public int PickTripItem(float iNewChance)
 	{
@@ -187,9 +191,11 @@ public class ItemManager : MonoBehaviour {
 		List<int> ownedItems = new List<int>();
 		foreach (int id in RoomItems.Keys)
 		{
+			if (id == 0)
+				continue;
 			if (!UnlockedItems.Contains(id))
 				lockedItems.Add(id);
-			else if (id != 0)
+			else
 				ownedItems.Add(id);
 		}
 
@@ -215,7 +221,7 @@ public class ItemManager : MonoBehaviour {
 		SaveUnlockedItemsCount();
 		AnaliticsEvents.CallNewItemEvent(UnlockedItems.Count);
 
-		if (UnlockedItems.Count == RoomItems.Count)
+		if (UnlockedItems.Count == RoomItems.Count - 1)
 		{
 			AnaliticsEvents.FullInventory();
 			if (GameOverEvent != null)
@@ -243,7 +249,7 @@ public class ItemManager : MonoBehaviour {
 
 	public KeyValuePair<float, float> GetItemRatio()
 	{
-		return new KeyValuePair<float, float>(UnlockedItems.Count, RoomItems.Count);
+		return new KeyValuePair<float, float>(UnlockedItems.Count, RoomItems.Count - 1);
 	}
 
 	public KeyValuePair<float, float> GetSkinRatio()
@@ -252,10 +258,11 @@ public class ItemManager : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Saved for the room selector's prices and the post-it notes, which read other rooms' counts.
+	/// Saved for the room selector's prices and the post-it notes, which read other rooms' counts;
+	/// item 0, always there, counts as furnished.
 	/// </summary>
 	public void SaveUnlockedItemsCount()
 	{
-		PlayerPrefs.SetInt(RoomData.CurrentRoom + "_UNLOCKED_ITEMS_COUNT", UnlockedItems.Count);
+		PlayerPrefs.SetInt(RoomData.CurrentRoom + "_UNLOCKED_ITEMS_COUNT", UnlockedItems.Count + 1);
 	}
 }

@@ -93,6 +93,8 @@ class CoreLoop
 		});
 		EngineHost.Step();
 
+		// The tutorial is over.
+		PlayerPrefs.SetString("LastTutorialPath", dataDir);
 		RoomData.LevelID = 0;
 		RoomData.LoadName = string.Empty;
 		RoomData.CurrentRoom = RoomData.Rooms[0];
@@ -164,10 +166,11 @@ public class CatTests
 
 		EngineHost.Wait(1.1f);
 		Assert.Equal(eCatState.Wander, s.cat.currentState);
+		Assert.True(CatDataManager.LoadReturnDate("") <= DateTime.Now);
 		Assert.True(s.cat.mRenderer.enabled);
 		EngineHost.Click(s.cat.gameObject);
 
-		Assert.Equal(2, s.items.UnlockedItems.Count);
+		Assert.Single(s.items.UnlockedItems);
 		Assert.Equal(2, s.Shown(s.room.transform.GetChild(2)));
 		Assert.InRange(s.items.GetCoins(), 10, 20);
 		Assert.Equal(s.items.GetCoins().ToString(), s.inventory.CoinText.text);
@@ -213,7 +216,7 @@ public class CatTests
 		s = s.Restart(5, 1);
 		Assert.Equal(eCatState.Wander, s.cat.currentState);
 		EngineHost.Click(s.cat.gameObject);
-		Assert.Equal(2, s.items.UnlockedItems.Count);
+		Assert.Single(s.items.UnlockedItems);
 		Assert.Equal(1, Cat.TheftCount);
 	}
 
@@ -225,7 +228,7 @@ public class CatTests
 		Assert.True(s.inventory.GameOverBanner.activeSelf);
 		int coins = s.Trip();
 		Assert.InRange(coins, 40, 50);
-		Assert.Equal(2, s.items.UnlockedItems.Count);
+		Assert.Single(s.items.UnlockedItems);
 		Assert.Equal(2, Cat.TheftCount);
 	}
 
@@ -236,7 +239,7 @@ public class CatTests
 		s.items.AddLuck(500);
 		for (int i = 1; i <= 5; i++) {
 			s.Trip(true);
-			Assert.Equal(i + 1, s.items.UnlockedItems.Count);
+			Assert.Equal(i, s.items.UnlockedItems.Count);
 		}
 		Assert.Equal(0f, s.items.GetFixedLuck());
 	}
@@ -297,6 +300,7 @@ public class CatTests
 		EngineHost.Build(() => {
 			bio = TestHost.Add<BioManager>("Bio");
 			name = TestHost.Add<InputField>("Name");
+			bio.TextArea = name;
 		});
 
 		name.text = "Carlos";

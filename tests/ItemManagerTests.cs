@@ -19,7 +19,7 @@ public class ItemManagerTests
 		Assert.Equal(2, s.Shown(s.room.transform.GetChild(2)));
 		Assert.Equal(1, s.Shown(s.room.transform.GetChild(1)));
 		Assert.True(s.items.RoomCats[2].gameObject.activeSelf);
-		Assert.Equal(new KeyValuePair<float, float>(2, 5), s.items.GetItemRatio());
+		Assert.Equal(new KeyValuePair<float, float>(1, 4), s.items.GetItemRatio());
 		Assert.Equal(new KeyValuePair<float, float>(1, 3), s.items.GetSkinRatio());
 		Assert.Equal(2, PlayerPrefs.GetInt("Rooms/MainOnRoom_UNLOCKED_ITEMS_COUNT"));
 		Assert.Equal(coins.ToString(), s.inventory.CoinText.text);

@@ -129,6 +129,26 @@ public class PlayerTests : IDisposable
 		Assert.Equal("Ximena", name.text);
 	}
 
+	// Job 10: item bios page through the owned items and wrap; a lone owned item stays on itself.
+	[Fact]
+	public void ItemBioPagesThroughTheOwnedItems()
+	{
+		Played(() => {
+			foreach (string key in EngineHost.Prefs.Select(p => p.Key).Where(k => k.StartsWith("UNLOCKEDI_")).ToList())
+				PlayerPrefs.DeleteKey(key);
+			PlayerPrefs.SetInt("UNLOCKEDI_2", 1);
+		});
+		Image item = Find("ItemImage").GetComponent<Image>();
+		Run("tap BookButton", "tap ItemsAlbumButton", "tap Slot1", "tap PreviousBio", "tap NextBio");
+		Assert.Equal("catalog-2", item.sprite.name);
+		Assert.Empty(EngineHost.Errors);
+		ItemManager.instance.UnlockItem(5);
+		Run("tap NextBio");
+		Assert.Equal("catalog-5", item.sprite.name);
+		Run("tap NextBio");
+		Assert.Equal("catalog-2", item.sprite.name);
+	}
+
 	// Job 11
 	[Fact]
 	public void TappedRoomCatShowsItsNameTagWhichOpensItsBio()

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -180,7 +181,7 @@ public class RoomAlbumTests
 	public void GoldenCatShowsWhenDueAndTappingStartsTheNextWait()
 	{
 		TestHost.Boot();
-		PlayerPrefs.SetString("NextGoldenCat", DateTime.Now.AddMinutes(-1).ToString());
+		PlayerPrefs.SetString("NextGoldenCat", DateTime.Now.AddMinutes(-1).ToString(CultureInfo.InvariantCulture));
 		BuildScene(true);
 		Assert.True(GoldenCat().activeSelf);
 		Assert.Same(GoldenCat(), GoldenCatManager.instance.activeGoldenCat);
@@ -192,7 +193,7 @@ public class RoomAlbumTests
 		Assert.False(GoldenCat().activeSelf);
 		Assert.Null(GoldenCatManager.instance.activeGoldenCat);
 		Assert.Equal(1, ItemManager.instance.GetCoins());
-		Assert.True(DateTime.Parse(PlayerPrefs.GetString("NextGoldenCat")) > DateTime.Now.AddMinutes(9));
+		Assert.True(DateTime.Parse(PlayerPrefs.GetString("NextGoldenCat"), CultureInfo.InvariantCulture) > DateTime.Now.AddMinutes(9));
 	}
 
 	[Fact]
@@ -203,7 +204,7 @@ public class RoomAlbumTests
 		EngineHost.Step();
 		Assert.False(GoldenCat().activeSelf);
 
-		PlayerPrefs.SetString("NextGoldenCat", DateTime.Now.AddMinutes(-1).ToString());
+		PlayerPrefs.SetString("NextGoldenCat", DateTime.Now.AddMinutes(-1).ToString(CultureInfo.InvariantCulture));
 		TestHost.Restart(dir);
 		BuildScene(true);
 		UnityEngine.Object.Destroy(RoomData.RoomNode);

@@ -13,13 +13,6 @@ public class BoutiqueTests
 	ItemManager items;
 	QuestionBox box;
 
-	static T Ui<T>(string name, Component parent) where T : Component
-	{
-		T c = TestHost.Add<T>(name);
-		c.transform.SetParent(parent.transform);
-		return c;
-	}
-
 	static List<DressPair> Pairs(eSlotDressType type, int count, eCurrency currency, int price)
 	{
 		return Enumerable.Range(0, count).Select(i => new DressPair { ID = i, Name = type + "" + i, Price = price, currencyType = currency, dressType = type }).ToList();
@@ -45,7 +38,7 @@ public class BoutiqueTests
 			inventory.CoinText = TestHost.Add<Text>("Coins");
 			inventory.GemText = TestHost.Add<Text>("Gems");
 			box = inventory.questionBox = TestHost.Add<QuestionBox>("QuestionBox");
-			box.TextBox = Ui<Text>("Question", box);
+			box.TextBox = TestHost.Add<Text>("Question", box);
 			box.gameObject.SetActive(false);
 			Cat cat = TestHost.Add<Cat>("Cat");
 			cat.mRenderer = cat.gameObject.AddComponent<SpriteRenderer>();
@@ -55,54 +48,54 @@ public class BoutiqueTests
 			dress.GlassItems = Pairs(eSlotDressType.glass, 1, eCurrency.gems, 5);
 			dress.DressItems = Pairs(eSlotDressType.dress, 1, eCurrency.coins, 10);
 			dress.TailItems = Pairs(eSlotDressType.tail, 1, eCurrency.coins, 10);
-			dress.HatRender = Ui<SpriteRenderer>("Hat", cat);
-			dress.GlassRender = Ui<SpriteRenderer>("Glass", cat);
-			dress.DressRender = Ui<SpriteRenderer>("Dress", cat);
-			dress.TailRender = Ui<SpriteRenderer>("Tail", cat);
+			dress.HatRender = TestHost.Add<SpriteRenderer>("Hat", cat);
+			dress.GlassRender = TestHost.Add<SpriteRenderer>("Glass", cat);
+			dress.DressRender = TestHost.Add<SpriteRenderer>("Dress", cat);
+			dress.TailRender = TestHost.Add<SpriteRenderer>("Tail", cat);
 
 			dm = TestHost.Add<DresserManager>("Boutique");
-			dm.PurchaseButton = Ui<Button>("Buy", dm);
+			dm.PurchaseButton = TestHost.Add<Button>("Buy", dm);
 			dm.PurchaseScale = dm.PurchaseButton.gameObject.AddComponent<ScaleOnEnable>();
 			dm.NewPurchaseNotification = new GameObject("NewPurchase");
-			dm.CoinLabel = Ui<Text>("CartCoins", dm);
-			dm.GemLabel = Ui<Text>("CartGems", dm);
-			dm.CatPreview = Ui<Image>("Preview", dm);
+			dm.CoinLabel = TestHost.Add<Text>("CartCoins", dm);
+			dm.GemLabel = TestHost.Add<Text>("CartGems", dm);
+			dm.CatPreview = TestHost.Add<Image>("Preview", dm);
 			dm.TabButtons = new Button[4];
 			dm.CheckoutLabels = new GameObject[4];
 			dm.PriceTags = new GameObject[4];
 			dm.CatPreviewWears = new Image[4];
 			for (int i = 0; i < 4; i++) {
 				int tab = i;
-				dm.TabButtons[i] = Ui<Button>("Tab" + i, dm);
+				dm.TabButtons[i] = TestHost.Add<Button>("Tab" + i, dm);
 				dm.TabButtons[i].onClick.AddListener(() => dm.SwitchButton(tab));
-				Ui<Image>("Face", dm.TabButtons[i]);
-				Text label = Ui<Text>("Checkout" + i, dm);
+				TestHost.Add<Image>("Face", dm.TabButtons[i]);
+				Text label = TestHost.Add<Text>("Checkout" + i, dm);
 				for (int j = 0; j < 4; j++)
-					Ui<Image>("Icon", label);
+					TestHost.Add<Image>("Icon", label);
 				dm.CheckoutLabels[i] = label.gameObject;
 				dm.PriceTags[i] = new GameObject("Tag" + i);
-				dm.CatPreviewWears[i] = Ui<Image>("Wear" + i, dm);
+				dm.CatPreviewWears[i] = TestHost.Add<Image>("Wear" + i, dm);
 			}
 			dm.SolidColor = new Color[2];
 			dm.Backgrounds = new Color[2];
-			dm.ToggleImages = new[] { Ui<Image>("Toggle0", dm), Ui<Image>("Toggle1", dm) };
+			dm.ToggleImages = new[] { TestHost.Add<Image>("Toggle0", dm), TestHost.Add<Image>("Toggle1", dm) };
 			dm.TypeSprites = new Sprite[2];
 			dm.BackgroundObjects = dm.SolidObjects = new Image[0];
 			dm.Tabs = new Button[0];
 			dm.BoutiqueObjects = new GameObject[0];
-			dm.mSwipe = Ui<OnSwipe>("Swipe", dm);
+			dm.mSwipe = TestHost.Add<OnSwipe>("Swipe", dm);
 			dm.mSwipe.InventoryRect = dm.mSwipe.gameObject.AddComponent<RectTransform>();
-			InventoryScrollChunk1 chunk = Ui<InventoryScrollChunk1>("Page", dm.mSwipe);
+			InventoryScrollChunk1 chunk = TestHost.Add<InventoryScrollChunk1>("Page", dm.mSwipe);
 			dm.mSwipe.Node = chunk.gameObject.AddComponent<RectTransform>();
 			chunk.StoreItems = new StoreItem[16];
 			for (int i = 0; i < 16; i++) {
-				StoreItem s = chunk.StoreItems[i] = Ui<StoreItem>("Slot" + i, chunk);
+				StoreItem s = chunk.StoreItems[i] = TestHost.Add<StoreItem>("Slot" + i, chunk);
 				s.ImageBackground = s.gameObject.AddComponent<Image>();
-				s.StoreImage = Ui<Image>("Picture", s);
-				s.CurrencyIcon = Ui<Image>("Currency", s);
-				s.NewItemImage = Ui<Image>("New", s);
-				s.PriceLabel = Ui<Text>("Price", s);
-				s.TextLabel = Ui<Text>("Label", s);
+				s.StoreImage = TestHost.Add<Image>("Picture", s);
+				s.CurrencyIcon = TestHost.Add<Image>("Currency", s);
+				s.NewItemImage = TestHost.Add<Image>("New", s);
+				s.PriceLabel = TestHost.Add<Text>("Price", s);
+				s.TextLabel = TestHost.Add<Text>("Label", s);
 				s.gameObject.AddComponent<Button>().onClick.AddListener(s.OnTap);
 			}
 			dm.Chunks = new[] { chunk };

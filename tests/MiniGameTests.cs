@@ -11,13 +11,6 @@ public class MiniGameTests
 	GamePoppeer gp;
 	ItemManager items;
 
-	static T Ui<T>(string name, Component parent) where T : Component
-	{
-		T c = TestHost.Add<T>(name);
-		c.transform.SetParent(parent.transform);
-		return c;
-	}
-
 	void Build(int room)
 	{
 		TestHost.Boot();
@@ -33,25 +26,25 @@ public class MiniGameTests
 			TestHost.Add<AndroidPurchaseManager>("Purchases").CoinSKUS = new string[0];
 
 			gp = TestHost.Add<GamePoppeer>("GamePoppeer");
-			gp.MiniGameButton = Ui<Image>("MiniGameButton", gp);
+			gp.MiniGameButton = TestHost.Add<Image>("MiniGameButton", gp);
 			gp.GameIcons = new Sprite[4];
-			gp.PopText = Ui<Text>("Score", gp);
+			gp.PopText = TestHost.Add<Text>("Score", gp);
 			gp.GamePanels = new GameObject[4];
 			for (int i = 0; i < 4; i++) {
-				gp.GamePanels[i] = Ui<RectTransform>("Game" + i, gp).gameObject;
+				gp.GamePanels[i] = TestHost.Add<RectTransform>("Game" + i, gp).gameObject;
 				gp.GamePanels[i].SetActive(false);
 			}
-			gp.BubbleArea = Ui<RectTransform>("Bubbles", gp.GamePanels[0].transform);
+			gp.BubbleArea = TestHost.Add<RectTransform>("Bubbles", gp.GamePanels[0].transform);
 			gp.BubbleArea.sizeDelta = new Vector2(400, 600);
 			BubblePopper bubble = TestHost.Add<BubblePopper>("Bubble");
 			bubble.gameObject.AddComponent<Image>();
 			bubble.gameObject.AddComponent<Animator>();
-			bubble.RewardSprite = Ui<Image>("Reward", bubble);
+			bubble.RewardSprite = TestHost.Add<Image>("Reward", bubble);
 			bubble.gameObject.AddComponent<Button>().onClick.AddListener(bubble.Tap);
 			gp.PopperPrefab = EngineHost.Asset(bubble);
 
-			gp.FoodArea = Ui<RectTransform>("Food", gp.GamePanels[1].transform);
-			gp.FatCat = Ui<RectTransform>("ChubbyCat", gp.FoodArea);
+			gp.FoodArea = TestHost.Add<RectTransform>("Food", gp.GamePanels[1].transform);
+			gp.FatCat = TestHost.Add<RectTransform>("ChubbyCat", gp.FoodArea);
 			gp.FatCat.localPosition = new Vector3(0, -300, 0);
 			gp.FatCat.sizeDelta = new Vector2(1000, 200);
 			gp.minXValue = -300;
@@ -109,10 +102,10 @@ public class MiniGameTests
 	public void CaughtFoodRewardsByKind()
 	{
 		Build(1);
-		RectTransform near = Ui<RectTransform>("Near", gp.FoodArea);
+		RectTransform near = TestHost.Add<RectTransform>("Near", gp.FoodArea);
 		near.localPosition = new Vector3(0, -250, 0);
 		near.sizeDelta = new Vector2(110, 110);
-		RectTransform far = Ui<RectTransform>("Far", gp.FoodArea);
+		RectTransform far = TestHost.Add<RectTransform>("Far", gp.FoodArea);
 
 		Assert.False(gp.CheckFatCatDrop(far, eMiniGameFood.gem));
 		Assert.True(gp.CheckFatCatDrop(near, eMiniGameFood.coin));
@@ -134,18 +127,18 @@ public class MiniGameTests
 		EngineHost.Build(() => {
 			game = gp.GamePanels[3].AddComponent<MiniGame4>();
 			game.GetComponent<RectTransform>().sizeDelta = new Vector2(800, 800);
-			game.player = Ui<Image>("Player", game);
+			game.player = TestHost.Add<Image>("Player", game);
 			game.playerIdleFramesUrls = new[] { "idle" };
 			game.playerAttackFramesUrls = new[] { "a1", "a2", "a3", "a4" };
 			game.enemiesUrls = Enumerable.Range(0, 7).Select(i => "enemy" + i).ToArray();
-			game.enemies = new[] { Ui<Image>("Enemy", game) };
+			game.enemies = new[] { TestHost.Add<Image>("Enemy", game) };
 			game.enemies[0].gameObject.AddComponent<MiniGameItem>();
 			game.enemies[0].transform.localPosition = new Vector3(100, 0, 0);
 			game.enemiesSpeed = 1;
 			game.enemiesSpawnTime = 5;
 			game.leftLimit = game.rightLimit = 200;
-			game.hit = Ui<Image>("Hit", game);
-			game.button = Ui<Image>("AttackButton", game).gameObject;
+			game.hit = TestHost.Add<Image>("Hit", game);
+			game.button = TestHost.Add<Image>("AttackButton", game).gameObject;
 			game.button.AddComponent<ScaleOnEnable>();
 		});
 		gp.StartGame();

@@ -25,4 +25,11 @@ static class TestHost
 	{
 		return new GameObject(name).AddComponent<T>();
 	}
+
+	public static T Add<T>(string name, Component parent) where T : Component
+	{
+		T c = Add<T>(name);
+		c.transform.SetParent(parent.transform);
+		return c;
+	}
 }

@@ -8,8 +8,12 @@
 //   set <GameObject> [value]          drags a slider to the value, or types the text into a
 //                                     field and ends the edit
 //   key escape                        the back button
+//   answer yes | answer no            presses that button of the native dialog that is open
+//   pause | resume                    the app goes to the background and comes back
 //   wait <seconds>                    steps simulated time
 //   show | prefs | quit
+// After each command, what the game sent to the device since the last one, a line each; the
+// game's own quit (Application.Quit) ends the player as the quit command does.
 // The save folder: the first argument, else $CAT_PLAYER_DATA, else ~/.cat-player.
 using System;
 using System.Collections.Generic;
@@ -23,7 +27,7 @@ using UnityEngine.UI;
 
 public static class Program
 {
-	static int Main(string[] args)
+	public static int Main(string[] args)
 	{
 		string data = args.Length > 0 ? args[0] : Environment.GetEnvironmentVariable("CAT_PLAYER_DATA");
 		if (string.IsNullOrEmpty(data))
@@ -46,6 +50,8 @@ public static class Program
 				Exception inner = e is TargetInvocationException && e.InnerException != null ? e.InnerException : e;
 				Console.WriteLine("error: " + inner.GetType().Name + ": " + inner.Message);
 			}
+			if (EngineHost.QuitRequested)
+				break;
 		}
 		EngineHost.Shutdown();
 		Console.WriteLine("quit");
@@ -58,6 +64,8 @@ public static class Program
 	{
 		EngineHost.Boot(data);
 		PluginHost.Reset();
+		AndroidDialog.Answer = null;
+		messages = dialogs = shares = notifications = urls = ratings = leaderboards = scores = 0;
 		Scenes.RegisterProducts();
 		Rooms.RegisterAll();
 		Scenes.RegisterAll();
@@ -65,8 +73,15 @@ public static class Program
 		EngineHost.Step();
 	}
 
-	// One command; the answer to print.
+	// One command; the answer to print, then what the device showed.
 	public static string Run(string line)
+	{
+		string answer = Command(line);
+		string device = Device();
+		return device.Length == 0 ? answer : answer + "\n" + device;
+	}
+
+	static string Command(string line)
 	{
 		string[] words = line.Split(new[] { ' ' }, 4, StringSplitOptions.RemoveEmptyEntries);
 		switch (words[0]) {
@@ -99,6 +114,22 @@ public static class Program
 			EngineHost.KeyUp(KeyCode.Escape);
 			EngineHost.Step();
 			return "escape";
+		case "answer":
+			if (words.Length < 2 || (words[1] != "yes" && words[1] != "no"))
+				return "answer yes | answer no";
+			AndroidDialog dialog = AndroidDialog.Shown.LastOrDefault(d => !d.Answered);
+			if (dialog == null)
+				return "no dialog is open";
+			dialog.Press(words[1] == "yes" ? AndroidDialogResult.YES : AndroidDialogResult.NO);
+			EngineHost.Step();
+			return "answered " + words[1];
+		case "pause":
+			EngineHost.Pause(true);
+			return "paused";
+		case "resume":
+			EngineHost.Pause(false);
+			EngineHost.Step();
+			return "resumed";
 		case "wait":
 			EngineHost.Wait(float.Parse(words[1], CultureInfo.InvariantCulture));
 			return "time " + Time.time.ToString("0.00", CultureInfo.InvariantCulture);
@@ -107,8 +138,42 @@ public static class Program
 		case "prefs":
 			return Prefs();
 		default:
-			return "commands: call, tap, set, down, move, up, key escape, wait, show, prefs, quit";
+			return "commands: call, tap, set, down, move, up, key escape, answer, pause, resume, wait, show, prefs, quit";
 		}
+	}
+
+	// ---- What the game sent to the device since the last command ----
+	static int messages, dialogs, shares, notifications, urls, ratings, leaderboards, scores;
+
+	static string Device()
+	{
+		List<string> lines = new List<string>();
+		foreach (AndroidMessage m in AndroidMessage.Shown.Skip(messages))
+			lines.Add("device message \"" + m.Title + "\": \"" + m.Message + "\" [ok]");
+		foreach (AndroidDialog d in AndroidDialog.Shown.Skip(dialogs))
+			lines.Add("device dialog \"" + d.Title + "\": \"" + d.Message + "\" [yes] [no]" + (d.Answered ? "" : " (answer yes / answer no)"));
+		foreach (AndroidSocialGate.Share sh in AndroidSocialGate.Shares.Skip(shares))
+			lines.Add("device share \"" + (string.IsNullOrEmpty(sh.Caption) ? "" : sh.Caption + " ") + sh.Message + "\""
+				+ (sh.Image != null ? " with a picture " + sh.Image.width + "x" + sh.Image.height : " without a picture"));
+		foreach (AndroidNotificationManager.Notification n in AndroidNotificationManager.Scheduled.Where(n => n.Id > notifications))
+			lines.Add("device notification in " + n.Seconds + " s \"" + n.Title + "\": \"" + n.Message + "\"");
+		foreach (string url in EngineHost.OpenedUrls.Skip(urls))
+			lines.Add("device opens " + url);
+		foreach (string url in AndroidNativeUtility.RatingPagesOpened.Skip(ratings))
+			lines.Add("device opens the rating page " + url);
+		for (int i = leaderboards; i < GooglePlayManager.LeaderBoardsUIShown; i++)
+			lines.Add("device shows the leaderboards");
+		foreach (KeyValuePair<string, long> score in GooglePlayManager.SubmittedScores.Skip(scores))
+			lines.Add("device score " + score.Value + " to " + score.Key);
+		messages = AndroidMessage.Shown.Count;
+		dialogs = AndroidDialog.Shown.Count;
+		shares = AndroidSocialGate.Shares.Count;
+		notifications = AndroidNotificationManager.Scheduled.Select(n => n.Id).DefaultIfEmpty(notifications).Max();
+		urls = EngineHost.OpenedUrls.Count;
+		ratings = AndroidNativeUtility.RatingPagesOpened.Count;
+		leaderboards = GooglePlayManager.LeaderBoardsUIShown;
+		scores = GooglePlayManager.SubmittedScores.Count;
+		return string.Join("\n", lines);
 	}
 
 	static Vector2 Point(string[] words)

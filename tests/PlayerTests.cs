@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using Google2u;
 using UnityEngine;
@@ -208,6 +209,11 @@ public class PlayerTests : IDisposable
 		Assert.True(Find("DailyReward").activeSelf);
 		Assert.Equal(coins + 30, Coins);
 		Assert.True(Find("Day3").GetComponent<GridObject>().StampImage.enabled);
+
+		// Back on the next day with the app still running.
+		PlayerPrefs.SetString("LastRewardLogin", DateTime.Today.AddDays(-1).ToString());
+		Run("pause", "resume", "wait 3");
+		Assert.Equal(4, PlayerPrefs.GetInt("ChainDay"));
 	}
 
 	// Job 15
@@ -258,6 +264,18 @@ public class PlayerTests : IDisposable
 		Run("tap ShareNewCat", "wait 1.5");
 		Assert.Equal(coins + 50, Coins);
 		Assert.Contains(Label("NewCatName"), AndroidSocialGate.Shares.Single().Message);
+	}
+
+	// What the game sends to the device is printed once, after the command that sent it.
+	[Fact]
+	public void DeviceShowsTheShareNotificationAndRestoreMessage()
+	{
+		Played();
+		Assert.Contains("device notification in 180 s", Program.Run("tap Cat") + Program.Run("tap SendButton"));
+		Run("tap ShareButton");
+		Assert.EndsWith("device share \"" + LocalizeText.GetTextOnRow(Sheet1.rowIds.room_sharetext) + "\" with a picture 720x1280", Program.Run("tap ShareRoom"));
+		Assert.Equal("called AndroidPurchaseManager.RestorePurchases\ndevice message \"Success\": \"Restored! : 0 products\" [ok]", Program.Run("call AndroidPurchaseManager RestorePurchases"));
+		Assert.DoesNotContain("device", Program.Run("wait 0.1"));
 	}
 
 	// Job 21
@@ -323,9 +341,24 @@ public class PlayerTests : IDisposable
 		Assert.False(Find("Selector").activeSelf);
 		Run("key escape");
 		Assert.False(Find("TravelMenu").activeSelf);
-		AndroidDialog.Answer = AndroidDialogResult.YES;
-		Run("key escape", "wait 0.1");
-		Assert.True(EngineHost.QuitRequested);
+		string dir = Application.persistentDataPath;
+		EngineHost.Shutdown();
+
+		TextReader input = Console.In;
+		TextWriter output = Console.Out;
+		StringWriter typed = new StringWriter();
+		Console.SetIn(new StringReader("wait 1.5\nkey escape\nanswer no\nkey escape\nanswer yes\nshow\n"));
+		Console.SetOut(typed);
+		try {
+			Program.Main(new[] { dir });
+		} finally {
+			Console.SetIn(input);
+			Console.SetOut(output);
+		}
+		string session = typed.ToString();
+		Assert.Contains("device dialog \"KleptoCats\": \"" + LocalizeText.GetTextOnRow(Sheet1.rowIds.LeavingAppText) + "\" [yes] [no]", session);
+		Assert.Contains("answered no\n> key escape", session.Replace("\r", ""));
+		Assert.EndsWith("answered yes\nquit", session.Replace("\r", "").TrimEnd());
 	}
 
 	// Job 31

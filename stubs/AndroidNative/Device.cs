@@ -1,7 +1,8 @@
 // Stands in for Android Native's device services: native messages (AndroidMessage) and dialogs
 // (AndroidDialog), the rating page (AndroidNativeUtility), the share intent (AndroidSocialGate) and
 // local notifications (AndroidNotificationManager). Each keeps what it was asked in a static list.
-// A dialog answers, on the next frame, what the host set in AndroidDialog.Answer: NO unless set.
+// A dialog answers, on the next frame, what the host set in AndroidDialog.Answer: NO unless set;
+// when the host set null, the dialog waits for the host's Press.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -28,11 +29,12 @@ public enum AndroidDialogResult { YES, NO }
 public class AndroidDialog
 {
 	public static List<AndroidDialog> Shown = new List<AndroidDialog>();
-	// The button the user presses in every dialog.
-	public static AndroidDialogResult Answer = AndroidDialogResult.NO;
+	// The button the user presses in every dialog; null: the user answers each one (Press).
+	public static AndroidDialogResult? Answer = AndroidDialogResult.NO;
 
 	public string Title;
 	public string Message;
+	public bool Answered;
 	public Action<AndroidDialogResult> ActionComplete;
 
 	public static AndroidDialog Create(string title, string message)
@@ -42,11 +44,20 @@ public class AndroidDialog
 		shown.Message = message;
 		Shown.Add(shown);
 		PluginHost.Later(delegate {
-			if (shown.ActionComplete != null) {
-				shown.ActionComplete(Answer);
+			if (Answer != null) {
+				shown.Press(Answer.Value);
 			}
 		});
 		return shown;
+	}
+
+	// The user presses that button.
+	public void Press(AndroidDialogResult result)
+	{
+		Answered = true;
+		if (ActionComplete != null) {
+			ActionComplete(result);
+		}
 	}
 }
 

@@ -83,11 +83,16 @@ namespace UnityEngine
 	{
 		public Texture2D(int width, int height)
 		{
+			this.width = width;
+			this.height = height;
 		}
 
-		public Texture2D(int width, int height, TextureFormat format, bool mipmap)
+		public Texture2D(int width, int height, TextureFormat format, bool mipmap) : this(width, height)
 		{
 		}
+
+		public int width { get; private set; }
+		public int height { get; private set; }
 
 		// Nothing is rendered: the texture stays blank.
 		public void ReadPixels(Rect source, int destX, int destY)

@@ -248,6 +248,7 @@ public class BannerManagger : MonoBehaviour {
 
 			if(!AdBanner.activeInHierarchy && !AdBellBanner.activeInHierarchy && Cat.maincat.currentState == eCatState.Hidden)
 			{
+				EnableAdBanner();
 			}
 		}
 
@@ -294,6 +295,7 @@ public class BannerManagger : MonoBehaviour {
 	{
 		if(ItemManager.instance.GetCoins() > 999 && Cat.TheftCount > 3 && Cat.TheftCount % 3 == 0)
 		{
+			StartCoroutine(ShowCatBuyBannerDelay());
 		}
 
 	}

@@ -8,8 +8,7 @@ using Google2u;
 /// </summary>
 public class BioManager : MonoBehaviour {
 	/// <summary>
-	/// Static and shared with GetCatName, so calling GetCatName also changes which cat the panel
-	/// and SaveNameChange refer to.
+	/// The cat or item whose bio is open; SaveNameChange renames this cat.
 	/// </summary>
 	private static int ImageID = 0;
 	private int UnlockedPosition;
@@ -275,12 +274,12 @@ public class BioManager : MonoBehaviour {
 		Count = 0;
 
 		// Picks the largest unlocked ID below the current one; if none is smaller, the second loop
-		// wraps to the largest other ID.
+		// wraps to the largest other ID. Item 0, the room's own furniture, has no bio.
 		int ResultId = -1;
 
 		foreach(int OtherItemsID in ItemManager.instance.UnlockedItems)
 		{
-			if(OtherItemsID < ItemId)
+			if(OtherItemsID < ItemId && OtherItemsID > 0)
 			{
 				if(OtherItemsID > ResultId)
 				{
@@ -300,7 +299,7 @@ public class BioManager : MonoBehaviour {
 
 		foreach(int OtherItemsID in ItemManager.instance.UnlockedItems)
 		{
-			if(OtherItemsID != ItemId)
+			if(OtherItemsID != ItemId && OtherItemsID > 0)
 			{
 				if(OtherItemsID > ResultId)
 				{
@@ -348,7 +347,7 @@ public class BioManager : MonoBehaviour {
 		
 		foreach(int OtherItemsID in ItemManager.instance.UnlockedItems)
 		{
-			if(OtherItemsID != ItemId)
+			if(OtherItemsID != ItemId && OtherItemsID > 0)
 			{
 				if(OtherItemsID < ResultId && OtherItemsID < ItemId)
 				{
@@ -388,7 +387,7 @@ public class BioManager : MonoBehaviour {
 	
 	public static string GetCatName(Sprite iImage)
 	{
-		ImageID = int.Parse(iImage.name.Substring(5, iImage.name.Length - 5));
+		int ImageID = int.Parse(iImage.name.Substring(5, iImage.name.Length - 5));
 
 		if(PlayerPrefs.HasKey("CUSTOMNAME_" + ImageID + RoomData.LoadName))
 		{

@@ -108,12 +108,12 @@ public class Cat : MonoBehaviour, IPointerClickHandler, IPointerDownHandler, IPo
 
 		if (onFeed)
 		{
-			feeding = currentState == eCatState.Wander && IsOver(InventoryManager.instance.Food.transform.position);
+			feeding = currentState == eCatState.Wander && InventoryManager.instance.Food.gameObject.activeSelf && IsOver(InventoryManager.instance.Food.transform.position);
 		}
 
 		if (onPurr)
 		{
-			onHand = currentState == eCatState.Wander && IsOver(InventoryManager.instance.Hand.transform.position);
+			onHand = currentState == eCatState.Wander && InventoryManager.instance.Hand.activeSelf && IsOver(InventoryManager.instance.Hand.transform.position);
 			if (onHand && Time.time >= nextPetTime)
 			{
 				// Petting pays out at a steady pace: 2 mood points and a heart every half second,

@@ -265,7 +265,8 @@ public class InventoryManager : MonoBehaviour
         {
             ItemManager.instance.UseCoins(1);
             ItemManager.instance.AddLuck(1);
-            UpdateLuckEvent?.Invoke(Mathf.RoundToInt(ItemManager.instance.GetFixedLuck() * 100));
+            if (UpdateLuckEvent != null)
+                UpdateLuckEvent(Mathf.RoundToInt(ItemManager.instance.GetFixedLuck() * 100));
             // Turning the particles off and on again restarts them when they are already playing.
             LuckyParticles.SetActive(false);
             LuckyParticles.SetActive(true);
@@ -677,14 +678,14 @@ public class InventoryManager : MonoBehaviour
         AnaliticsEvents.FeedCatEvent();
 
         SoundManager.instance.PlaySound("pop2");
+        // Stopping any running session first resets the cat and camera state. It also means only
+        // one feeding coroutine is ever alive.
+        DisableCatFedding();
         if (!PlayerPrefs.HasKey("FOODTUT"))
         {
             FoodTutorialText.SetActive(true);
             PlayerPrefs.SetInt("FOODTUT", 1);
         }
-        // Stopping any running session first resets the cat and camera state. It also means only
-        // one feeding coroutine is ever alive.
-        DisableCatFedding();
         catFeddingRoutine = CatFeddingRoutine();
         StartCoroutine(catFeddingRoutine);
     }
@@ -797,15 +798,15 @@ public class InventoryManager : MonoBehaviour
         AnaliticsEvents.PetCatEvent();
 
         SoundManager.instance.PlaySound("pop2");
+        // Only one petting coroutine runs at a time. The earlier one is stopped and its state
+        // reset before the new one starts.
+        DisableCatPetting();
         if (!PlayerPrefs.HasKey("PETTUT"))
         {
             HandTutorialText.SetActive(true);
             PlayerPrefs.SetInt("PETTUT", 1);
         }
 
-        // Only one petting coroutine runs at a time. The earlier one is stopped and its state
-        // reset before the new one starts.
-        DisableCatPetting();
         catPetRoutine = CatPettingRoutine();
         StartCoroutine(catPetRoutine);
     }

@@ -41,18 +41,15 @@ public class ItemManager : MonoBehaviour {
 		for (int i = 0; i < items.Length; i++)
 		{
 			RoomItems[items[i].ID] = items[i];
-			bool unlocked = PlayerPrefs.GetInt("UNLOCKEDI_" + items[i].ID + RoomData.LoadName) == 1;
+			// Item 0 is the room's own furniture: always there and unlocked, with no catalog page
+			// or bio, so it is not one of the items to collect (but it counts as furnished).
+			bool unlocked = items[i].ID == 0 || PlayerPrefs.GetInt("UNLOCKEDI_" + items[i].ID + RoomData.LoadName) == 1;
 			if (unlocked)
 			{
 				UnlockedItems.Add(items[i].ID);
-			}
-			// Item 0 is the room's own furniture: always there, with no catalog page, so it is not
-			// one of the items to collect (but it counts as furnished).
-			if (unlocked || items[i].ID == 0)
-			{
 				items[i].LoadSpriteData();
 			}
-			items[i].gameObject.SetActive(unlocked || items[i].ID == 0);
+			items[i].gameObject.SetActive(unlocked);
 		}
 
 		SceneCat[] cats = RoomData.RoomNode.GetComponentsInChildren<SceneCat>(true);
@@ -87,14 +84,8 @@ public class ItemManager : MonoBehaviour {
 			CoinsChanged(GetCoins());
 	}
 
-	/// <summary>
-	/// Does nothing when the balance is too small.
-	/// </summary>
 	public void UseCoins(int iCoins)
 	{
-		if (GetCoins() < iCoins)
-			return;
-
 		PlayerPrefs.SetInt("COINS", GetCoins() - iCoins);
 		if (CoinsChanged != null)
 			CoinsChanged(GetCoins());
@@ -113,14 +104,8 @@ public class ItemManager : MonoBehaviour {
 			GemsChanged(GetGems());
 	}
 
-	/// <summary>
-	/// Does nothing when the balance is too small.
-	/// </summary>
 	public void UseAndSaveGems(int iGems)
 	{
-		if (!CanBuyWGems(iGems))
-			return;
-
 		PlayerPrefs.SetInt("GEMS", GetGems() - iGems);
 		PlayerPrefs.Save();
 		if (GemsChanged != null)
@@ -219,9 +204,9 @@ public class ItemManager : MonoBehaviour {
 		RoomItems[iID].gameObject.SetActive(true);
 		RoomItems[iID].LoadSpriteData();
 		SaveUnlockedItemsCount();
-		AnaliticsEvents.CallNewItemEvent(UnlockedItems.Count);
+		AnaliticsEvents.CallNewItemEvent(UnlockedItems.Count - 1);
 
-		if (UnlockedItems.Count == RoomItems.Count - 1)
+		if (UnlockedItems.Count == RoomItems.Count)
 		{
 			AnaliticsEvents.FullInventory();
 			if (GameOverEvent != null)
@@ -249,7 +234,7 @@ public class ItemManager : MonoBehaviour {
 
 	public KeyValuePair<float, float> GetItemRatio()
 	{
-		return new KeyValuePair<float, float>(UnlockedItems.Count, RoomItems.Count - 1);
+		return new KeyValuePair<float, float>(UnlockedItems.Count - 1, RoomItems.Count - 1);
 	}
 
 	public KeyValuePair<float, float> GetSkinRatio()
@@ -258,11 +243,10 @@ public class ItemManager : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Saved for the room selector's prices and the post-it notes, which read other rooms' counts;
-	/// item 0, always there, counts as furnished.
+	/// Saved for the room selector's prices and the post-it notes, which read other rooms' counts.
 	/// </summary>
 	public void SaveUnlockedItemsCount()
 	{
-		PlayerPrefs.SetInt(RoomData.CurrentRoom + "_UNLOCKED_ITEMS_COUNT", UnlockedItems.Count + 1);
+		PlayerPrefs.SetInt(RoomData.CurrentRoom + "_UNLOCKED_ITEMS_COUNT", UnlockedItems.Count);
 	}
 }

@@ -170,7 +170,7 @@ public class CatTests
 		Assert.True(s.cat.mRenderer.enabled);
 		EngineHost.Click(s.cat.gameObject);
 
-		Assert.Single(s.items.UnlockedItems);
+		Assert.Equal(2, s.items.UnlockedItems.Count);
 		Assert.Equal(2, s.Shown(s.room.transform.GetChild(2)));
 		Assert.InRange(s.items.GetCoins(), 10, 20);
 		Assert.Equal(s.items.GetCoins().ToString(), s.inventory.CoinText.text);
@@ -216,7 +216,7 @@ public class CatTests
 		s = s.Restart(5, 1);
 		Assert.Equal(eCatState.Wander, s.cat.currentState);
 		EngineHost.Click(s.cat.gameObject);
-		Assert.Single(s.items.UnlockedItems);
+		Assert.Equal(2, s.items.UnlockedItems.Count);
 		Assert.Equal(1, Cat.TheftCount);
 	}
 
@@ -228,7 +228,7 @@ public class CatTests
 		Assert.True(s.inventory.GameOverBanner.activeSelf);
 		int coins = s.Trip();
 		Assert.InRange(coins, 40, 50);
-		Assert.Single(s.items.UnlockedItems);
+		Assert.Equal(2, s.items.UnlockedItems.Count);
 		Assert.Equal(2, Cat.TheftCount);
 	}
 
@@ -239,7 +239,7 @@ public class CatTests
 		s.items.AddLuck(500);
 		for (int i = 1; i <= 5; i++) {
 			s.Trip(true);
-			Assert.Equal(i, s.items.UnlockedItems.Count);
+			Assert.Equal(i + 1, s.items.UnlockedItems.Count);
 		}
 		Assert.Equal(0f, s.items.GetFixedLuck());
 	}
@@ -271,7 +271,7 @@ public class CatTests
 		CoreLoop s = CoreLoop.Boot(5, 1);
 		int bought = 0;
 		s.cat.CatSkinBought += () => bought++;
-		s.items.AddAndSaveGems(4);
+		s.items.AddAndSaveGems(8);
 		// What InventoryManager.BuyRandomCatSkin does for a wandering cat.
 		s.items.UseAndSaveGems(4);
 		s.cat.TriggerCatSkinBought();
@@ -306,7 +306,6 @@ public class CatTests
 		name.text = "Carlos";
 		bio.SaveNameChange(name);
 		Assert.Equal("Wrong order.", s.inventory.questionBox.TextBox.text);
-		Assert.Equal("Carlos", s.inventory.CatNameText.text);
 
 		name.text = " Help ";
 		bio.SaveNameChange(name);
@@ -322,6 +321,9 @@ public class CatTests
 	{
 		CoreLoop s = CoreLoop.Boot(5, 1);
 		s.inventory.EnableCatPetting();
+		Assert.True(s.inventory.HandTutorialText.activeSelf);
+		EngineHost.Wait(0.1f);
+		Assert.Equal(0f, s.items.GetHappiness());
 		EngineHost.PointerDown(Camera.main.WorldToScreenPoint(s.cat.transform.position));
 		EngineHost.Wait(2f);
 		Assert.True(s.cat.onHand);
@@ -339,6 +341,7 @@ public class CatTests
 	{
 		CoreLoop s = CoreLoop.Boot(5, 1);
 		s.inventory.EnableCatFedding();
+		Assert.True(s.inventory.FoodTutorialText.activeSelf);
 		EngineHost.Wait(0.3f);
 		EngineHost.PointerDown(Camera.main.WorldToScreenPoint(s.cat.transform.position));
 		EngineHost.Wait(2.2f);

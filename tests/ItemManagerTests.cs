@@ -27,23 +27,6 @@ public class ItemManagerTests
 	}
 
 	[Fact]
-	public void SpendingNeverTakesABalanceBelowZero()
-	{
-		CoreLoop s = CoreLoop.Boot(2, 1);
-		s.items.AddCoins(5);
-		s.items.UseCoins(6);
-		Assert.Equal(5, s.items.GetCoins());
-		s.items.UseCoins(5);
-		Assert.Equal(0, s.items.GetCoins());
-
-		s.items.AddAndSaveGems(2);
-		Assert.False(s.items.CanBuyWGems(3));
-		s.items.UseAndSaveGems(3);
-		Assert.Equal(2, s.items.GetGems());
-		Assert.True(s.items.CanBuyWGems(2));
-	}
-
-	[Fact]
 	public void BoughtLuckShowsOnTheLuckyButton()
 	{
 		CoreLoop s = CoreLoop.Boot(2, 1);

@@ -107,6 +107,8 @@ public class PlayerTests : IDisposable
 	public void FirstPlayTutorialRerollsOnceAndEndsWithGems()
 	{
 		Start();
+		// A cat kept from a tutorial left after its confirm: the roll starts over without it.
+		PlayerPrefs.SetInt("UNLOCKEDS_7", 1);
 		Run("wait 1.2", "tap StopButton", "tap RerollButton");
 		Assert.True(Find("LastChance").activeSelf);
 		Run("tap StopButton", "wait 1.5", "tap Cat", "tap SendButton", "wait 11", "tap Cat");
@@ -114,6 +116,7 @@ public class PlayerTests : IDisposable
 		Run("tap MoodOk", "tap AlbumOk", "tap LastDialogueOk");
 		Assert.Equal(3, ItemManager.instance.GetGems());
 		Assert.Equal(1, Cat.TheftCount);
+		Assert.Single(ItemManager.instance.UnlockedSkins);
 	}
 
 	// Job 10
@@ -124,8 +127,10 @@ public class PlayerTests : IDisposable
 		InputField name = Find("CatNameField").GetComponent<InputField>();
 		Run("tap BookButton", "tap CatsAlbumButton", "tap Slot0", "tap NextBio");
 		Assert.Equal("Ximena", name.text);
-		Run("set CatNameField Tom", "tap Slot1");
-		Assert.Equal("Tom", name.text);
+		string mainCat = Label("CatName");
+		Run("set CatNameField Tom", "set CatNameField Tim", "tap Slot1");
+		Assert.Equal("Tim", name.text);
+		Assert.Equal(mainCat, Label("CatName"));
 		Run("set CatNameField");
 		Assert.Equal("Ximena", name.text);
 	}
@@ -330,6 +335,18 @@ public class PlayerTests : IDisposable
 		Assert.True(Find("BellHint").activeInHierarchy);
 		Assert.True(Find("MiniGameButton").activeSelf);
 		Assert.False(Find("BoutiqueTab").activeSelf);
+	}
+
+	// Job 29: over 999 coins, every third theft past the third offers another cat.
+	[Fact]
+	public void RichSixthTheftOffersAnotherCat()
+	{
+		Played(() => { PlayerPrefs.SetInt("THEFTCOUNT", 5); PlayerPrefs.SetInt("COINS", 1000); CatBack(); });
+		Run("tap Cat", "wait 1.5");
+		Assert.True(Find("BuyCatBanner").activeSelf);
+		Run("tap CloseBuyCat", "tap Cat", "tap SendButton", "call Cat ForceCatReturn", "tap Cat", "wait 1.5");
+		Assert.Equal(7, Cat.TheftCount);
+		Assert.False(Find("BuyCatBanner").activeSelf);
 	}
 
 	// Job 30

@@ -220,6 +220,8 @@ public class RoomAlbumTests
 		TestHost.Boot();
 		BuildScene(false);
 		inv.RoomShare();
+		Assert.Empty(AndroidSocialGate.Shares);
+		EngineHost.Step();
 		var share = Assert.Single(AndroidSocialGate.Shares);
 		Assert.Equal(LocalizeText.GetTextOnRow(Google2u.Sheet1.rowIds.room_sharetext), share.Message);
 		Assert.NotNull(share.Image);

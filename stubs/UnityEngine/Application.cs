@@ -98,6 +98,10 @@ namespace UnityEngine
 		public void ReadPixels(Rect source, int destX, int destY)
 		{
 		}
+
+		public void Apply()
+		{
+		}
 	}
 
 	public sealed class Sprite : Object

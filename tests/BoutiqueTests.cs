@@ -99,11 +99,14 @@ public class BoutiqueTests
 				s.gameObject.AddComponent<Button>().onClick.AddListener(s.OnTap);
 			}
 			dm.Chunks = new[] { chunk };
+			dm.gameObject.SetActive(false);
 		});
 		EngineHost.Step();
 		items.AddCoins(coins);
 		items.AddAndSaveGems(gems);
 		dress.Init();
+		// Opened as the boutique tab opens it.
+		dm.gameObject.SetActive(true);
 		EngineHost.Step();
 	}
 
@@ -121,6 +124,7 @@ public class BoutiqueTests
 	public void TabsShowTheirItemsSixteenAPage()
 	{
 		Build(0, 0);
+		Assert.Equal("hat0", Slot(0).StoreImage.sprite.name);
 		Tab(1);
 		Assert.Equal("glass0", Slot(0).StoreImage.sprite.name);
 		Assert.False(Slot(1).gameObject.activeSelf);

@@ -196,6 +196,22 @@ public class CatTests
 		EngineHost.Wait(0.6f);
 		Assert.Equal(eCatState.Wander, s.cat.currentState);
 		Assert.True(CatDataManager.LoadReturnDate("") <= DateTime.Now);
+
+		// The next bell asks first, then costs 100 coins.
+		EngineHost.Click(s.cat.gameObject);
+		s.items.AddCoins(100);
+		EngineHost.Click(s.cat.gameObject);
+		s.cat.SendNormalTravel();
+		EngineHost.Step();
+		bell.CallBellPopUp();
+		Assert.True(s.inventory.questionBox.gameObject.activeSelf);
+		EngineHost.Wait(0.6f);
+		Assert.Equal(eCatState.Hidden, s.cat.currentState);
+		int coins = s.items.GetCoins();
+		s.inventory.questionBox.CallYesAction();
+		EngineHost.Wait(0.6f);
+		Assert.Equal(coins - 100, s.items.GetCoins());
+		Assert.Equal(eCatState.Wander, s.cat.currentState);
 	}
 
 	[Fact]

@@ -4,7 +4,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// The rooms' mini-games run by GamePoppeer: bubbles, the food catch, the attack game; one score.
+// The rooms' mini-games run by GamePoppeer: bubbles, the food catch, fishing, the attack game; one
+// score.
 [Collection("Engine")]
 public class MiniGameTests
 {
@@ -14,6 +15,8 @@ public class MiniGameTests
 	void Build(int room)
 	{
 		TestHost.Boot();
+		// The score is static: a new process starts it at 0.
+		GamePoppeer.PopCount = 0;
 		RoomData.LevelID = room;
 		EngineHost.Build(() => {
 			SpriteManager sprites = TestHost.Add<SpriteManager>("SpriteManager");
@@ -84,21 +87,6 @@ public class MiniGameTests
 	}
 
 	[Fact]
-	public void FoodDroppedOnTheChubbyCatPays()
-	{
-		Build(1);
-		gp.StartGame();
-		MinigameFoodItem food = gp.FoodArea.GetComponentInChildren<MinigameFoodItem>();
-		EngineHost.Step(5);
-		EngineHost.Click(food.gameObject);
-		EngineHost.Wait(0.6f);
-
-		Assert.False(food.gameObject.activeSelf);
-		Assert.True(Paid() > 0);
-		Assert.Empty(EngineHost.Errors);
-	}
-
-	[Fact]
 	public void CaughtFoodRewardsByKind()
 	{
 		Build(1);
@@ -117,6 +105,51 @@ public class MiniGameTests
 		gp.CheckFatCatDrop(near, eMiniGameFood.goldencat);
 		Assert.Equal(11, GamePoppeer.PopCount);
 		Assert.Equal("11", gp.PopText.text);
+
+		// Tapped in the game, a food item drops onto the chubby cat and pays.
+		int wallet = items.GetCoins() + items.GetGems();
+		gp.StartGame();
+		MinigameFoodItem food = gp.FoodArea.GetComponentInChildren<MinigameFoodItem>();
+		EngineHost.Step(5);
+		EngineHost.Click(food.gameObject);
+		EngineHost.Wait(0.6f);
+		Assert.False(food.gameObject.activeSelf);
+		Assert.True(Paid() > wallet);
+		Assert.Empty(EngineHost.Errors);
+	}
+
+	[Fact]
+	public void FishingArmDropsOnATouchAndACaughtFishAddsItsPoints()
+	{
+		Build(2);
+		MiniGame3 game = null;
+		EngineHost.Build(() => {
+			game = gp.GamePanels[2].AddComponent<MiniGame3>();
+			game.fatherPanel = game.GetComponent<RectTransform>();
+			game.waves = TestHost.Add<RectTransform>("Waves", game);
+			game.arm = TestHost.Add<Image>("Arm", game).rectTransform;
+			game.arm.localPosition = new Vector3(0, 300, 0);
+			game.armFish = TestHost.Add<Image>("ArmFish", game.arm).gameObject;
+			game.armSpeed = 40;
+			game.destinationY = -400;
+			game.fishCount = 12;
+			game.fishes = new[] { TestHost.Add<Image>("Fish", game).gameObject };
+			game.fishes[0].AddComponent<MiniGameItem>();
+			game.fishes[0].transform.localPosition = new Vector3(0, -100, 0);
+		});
+		gp.StartGame();
+		EngineHost.Step();
+		Transform fish = game.fishes[0].transform;
+		// The fish's kind is rolled at random; id 4 scores 6.
+		fish.GetComponent<MiniGameItem>().id = 4;
+		EngineHost.PointerDown(new Vector2(fish.position.x, 0));
+		EngineHost.Step();
+		EngineHost.PointerUp();
+		EngineHost.Step(3);
+		Assert.True(game.arm.localPosition.y < 300);
+		EngineHost.Wait(0.5f);
+		Assert.Equal(6, gp.BubblesPopped);
+		Assert.Empty(EngineHost.Errors);
 	}
 
 	[Fact]

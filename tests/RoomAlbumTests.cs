@@ -15,13 +15,6 @@ public class RoomAlbumTests
 	BioManager bio;
 	Image[] bubbles = new Image[4];
 
-	static T Add<T>(string name, Component parent) where T : Component
-	{
-		T c = TestHost.Add<T>(name);
-		c.transform.SetParent(parent.transform);
-		return c;
-	}
-
 	static GameObject Node(string name, Component parent = null)
 	{
 		var go = new GameObject(name);
@@ -33,17 +26,17 @@ public class RoomAlbumTests
 	static GameObject BuildRoom()
 	{
 		var room = Node("Room");
-		Add<SpriteRenderer>("BG", room.transform);
+		TestHost.Add<SpriteRenderer>("BG", room.transform);
 		Transform cats = Node("Cats", room.transform).transform, items = Node("Items", room.transform).transform;
 		for (int i = 0; i < 3; i++)
 		{
-			var cat = Add<SceneCat>("Cat" + i, cats);
+			var cat = TestHost.Add<SceneCat>("Cat" + i, cats);
 			cat.ID = cat.nameID = i;
 			cat.portraitSprite = Resources.Load<Sprite>("skin_" + (i + 1));
 		}
 		for (int i = 0; i < 7; i++)
-			Add<SpriteRenderer>("Item" + i, items).gameObject.AddComponent<SceneItem>().ID = i;
-		var golden = Add<TapperGoldenCat>("GoldenCat", room.transform);
+			TestHost.Add<SpriteRenderer>("Item" + i, items).gameObject.AddComponent<SceneItem>().ID = i;
+		var golden = TestHost.Add<TapperGoldenCat>("GoldenCat", room.transform);
 		golden.scaleScript = golden.gameObject.AddComponent<ScaleOnEnable>();
 		golden.gameObject.SetActive(false);
 		return room;
@@ -73,8 +66,8 @@ public class RoomAlbumTests
 			bio.CatBIOGO = Node("CatBio");
 			bio.ItemBIOGO = Node("ItemBio");
 			bio.ItemBIOGO.SetActive(false);
-			bio.HoldItemImage = Add<Image>("HoldItem", bio);
-			bio.ItemBioArea = Add<Text>("ItemBioText", bio);
+			bio.HoldItemImage = TestHost.Add<Image>("HoldItem", bio);
+			bio.ItemBioArea = TestHost.Add<Text>("ItemBioText", bio);
 			bio.gameObject.SetActive(false);
 
 			ItemManager.instance = TestHost.Add<ItemManager>("ItemManager");
@@ -93,17 +86,17 @@ public class RoomAlbumTests
 			inv.Inventory = inv.bgInventoryRenderer.gameObject;
 			inv.PositionBubblesNode = TestHost.Add<RectTransform>("Bubbles");
 			for (int i = 0; i < bubbles.Length; i++)
-				bubbles[i] = Add<Image>("Bubble" + i, inv.PositionBubblesNode);
+				bubbles[i] = TestHost.Add<Image>("Bubble" + i, inv.PositionBubblesNode);
 			inv.PositionItemBubbles = inv.PositionCatBubbles = bubbles;
-			chunk = Add<InventoryScrollChunk>("Grid", inv.Inventory.transform);
+			chunk = TestHost.Add<InventoryScrollChunk>("Grid", inv.Inventory.transform);
 			chunk.mImage = chunk.gameObject.AddComponent<Image>();
 			chunk.bioManager = bio;
 			for (int i = 0; i < 4; i++)
-				Add<Image>("Slot" + i, chunk).gameObject.AddComponent<Button>();
+				TestHost.Add<Image>("Slot" + i, chunk).gameObject.AddComponent<Button>();
 			inv.InventoryDragManager = new[] { chunk };
 			inv.Inventory.SetActive(false);
 			inv.questionBox = TestHost.Add<QuestionBox>("QuestionBox");
-			inv.questionBox.TextBox = Add<Text>("Question", inv.questionBox);
+			inv.questionBox.TextBox = TestHost.Add<Text>("Question", inv.questionBox);
 			inv.questionBox.gameObject.SetActive(false);
 			inv.CompleteScreenShotCamera = TestHost.Add<HiResCreenShots>("ScreenShotCamera");
 			if (withGoldenCatManager)

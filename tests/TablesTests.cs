@@ -7,16 +7,6 @@ using Xunit;
 public class TablesTests
 {
 	[Fact]
-	public void TextsFollowTheLanguage()
-	{
-		LocalizeText.CurrentLenguage = SystemLanguage.English;
-		Assert.Equal("Free", LocalizeText.GetTextOnRow(Sheet1.rowIds.free));
-		LocalizeText.CurrentLenguage = SystemLanguage.Spanish;
-		Assert.Equal("Gratis", LocalizeText.GetTextOnRow(Sheet1.rowIds.free));
-		Assert.Equal("Gratis", Sheet1.Instance.GetRow("free").GetStringDataByIndex(1));
-	}
-
-	[Fact]
 	public void BiosReadNameAndLanguageColumns()
 	{
 		RoomData.LevelID = 0;

@@ -1,8 +1,8 @@
 // Stands in for Android Native's billing: AndroidInAppPurchaseManager and what it answers with.
 // The store connects and lists its catalogue with prices, but no purchase is ever paid for: every
 // purchase answers unsuccessful, unless a test's own call to MarkPaid paid for that one purchase.
-// The catalogue: the products the host or a test registered with RegisterProduct, plus every id a
-// purchase asked for (at $0.99), since the game's product ids come from its scene.
+// The catalogue: the products the host or a test registered with RegisterProduct; a purchase of any
+// other id is refused as unavailable.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -10,7 +10,7 @@ using System.Globalization;
 public class AndroidInAppPurchaseManager
 {
 	// Response codes of the Android billing service.
-	const int OK = 0, USER_CANCELED = 1, BILLING_UNAVAILABLE = 3, ITEM_NOT_OWNED = 8;
+	const int OK = 0, USER_CANCELED = 1, BILLING_UNAVAILABLE = 3, ITEM_UNAVAILABLE = 4, ITEM_NOT_OWNED = 8;
 
 	public static Action<BillingResult> ActionBillingSetupFinished;
 	public static Action<BillingResult> ActionRetrieveProducsFinished;
@@ -65,11 +65,10 @@ public class AndroidInAppPurchaseManager
 
 	public void Purchase(string SKU)
 	{
-		if (!Catalogue.ContainsKey(SKU)) {
-			Catalogue.Add(SKU, 0.99f);
-		}
 		if (!IsConnected) {
 			Answer(ActionProductPurchased, BILLING_UNAVAILABLE, "Billing is not connected", null);
+		} else if (!Catalogue.ContainsKey(SKU)) {
+			Answer(ActionProductPurchased, ITEM_UNAVAILABLE, "Item unavailable", null);
 		} else if (!paid.Remove(SKU)) {
 			Answer(ActionProductPurchased, USER_CANCELED, "Not paid", null);
 		} else {

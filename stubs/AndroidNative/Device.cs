@@ -104,7 +104,7 @@ public class AndroidNotificationManager
 		public int Seconds;
 	}
 
-	// The notifications scheduled and not cancelled.
+	// The notifications scheduled.
 	public static List<Notification> Scheduled = new List<Notification>();
 	internal static int lastId;
 
@@ -117,10 +117,5 @@ public class AndroidNotificationManager
 		notification.Seconds = seconds;
 		Scheduled.Add(notification);
 		return notification.Id;
-	}
-
-	public void CancelLocalNotification(int id)
-	{
-		Scheduled.RemoveAll(n => n.Id == id);
 	}
 }

@@ -20,7 +20,7 @@ public class IOSNotificationController
 	}
 }
 
-public enum IOSTransactionState { Purchased, Failed, Restored }
+public enum IOSTransactionState { Purchased, Failed }
 
 public class IOSStoreKitResult
 {

@@ -15,8 +15,7 @@ namespace UnityEngine
 		Portuguese,
 		Russian,
 		ChineseSimplified,
-		ChineseTraditional,
-		Unknown
+		ChineseTraditional
 	}
 
 	public static class Application

@@ -282,7 +282,7 @@ namespace UnityEngine
 		}
 	}
 
-	// No state machine: a trigger stays set until ResetTrigger (EngineHost.IsTriggerSet reads it).
+	// No state machine: a trigger stays set until ResetTrigger.
 	public sealed class Animator : Behaviour
 	{
 		[NonSerialized] internal readonly HashSet<string> triggers = new HashSet<string>();

@@ -235,13 +235,6 @@ namespace UnityEngine
 		public static List<string> Errors { get { return errors; } }
 		public static List<(string name, Dictionary<string, object> data)> AnalyticsEvents { get { return analyticsEvents; } }
 
-		// Application.systemLanguage (English after Boot).
-		public static SystemLanguage SystemLanguage
-		{
-			get { return Application.language; }
-			set { Application.language = value; }
-		}
-
 		// Lookups for the host.
 		public static IEnumerable<GameObject> SceneObjects
 		{
@@ -266,11 +259,6 @@ namespace UnityEngine
 					return go;
 			}
 			return null;
-		}
-
-		public static bool IsTriggerSet(Animator animator, string trigger)
-		{
-			return animator.triggers.Contains(trigger);
 		}
 
 		public static IEnumerable<KeyValuePair<string, object>> Prefs { get { return PlayerPrefs.All; } }

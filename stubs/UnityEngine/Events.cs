@@ -18,11 +18,6 @@ namespace UnityEngine.Events
 			listeners.Add(call);
 		}
 
-		public void RemoveListener(UnityAction call)
-		{
-			listeners.RemoveAll(l => l == call);
-		}
-
 		public void Invoke()
 		{
 			foreach(UnityAction call in listeners.ToArray())

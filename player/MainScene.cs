@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using Google2u;
 using UnityEngine;
 using UnityEngine.Events;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 using static Make;
 
@@ -13,6 +14,7 @@ public static partial class Scenes
 	static void MainScene()
 	{
 		Camera camera = MainCamera(-0.3f, 0);
+		Add<EventSystem>(Go("EventSystem"));
 		OnChange.Clear();
 
 		// The managers, in the order their Start must run: InventoryManager listens to ItemManager
@@ -83,6 +85,7 @@ public static partial class Scenes
 		sprites.SelectedSlot = Rgb(1f, 0.9f, 0.5f);
 		GameObject heart = Go("HeartParticle");
 		Add<SpriteRenderer>(heart).sprite = Spr("Sprites/heart");
+		Add<HeartAnimation>(heart);
 		sprites.HeartParticlePrefab = EngineHost.Asset(heart);
 		sprites.hearthParticles = new List<GameObject>();
 		sprites.CoinParticle = Go("CoinParticle", sprites.transform, false);
@@ -239,7 +242,7 @@ public static partial class Scenes
 
 		// The album, its bios and the share card.
 		BioManager bio = Bio(ui, inventory);
-		Album(ui, inventory, bio);
+		Album(ui, inventory, bio, ads);
 		NewCatShare share = NewCatShareCard(ui, inventory);
 		bio.NewCatShare = share.gameObject;
 		inventory.NewCatShare = share.gameObject;
@@ -344,7 +347,7 @@ public static partial class Scenes
 	}
 
 	// ---- The album: items and cats collections in one grid, with page bubbles ----
-	static void Album(Transform ui, InventoryManager inventory, BioManager bio)
+	static void Album(Transform ui, InventoryManager inventory, BioManager bio, AdsManager ads)
 	{
 		inventory.Inventory = Panel("Inventory", ui, false);
 		Transform inv = inventory.Inventory.transform;
@@ -382,7 +385,7 @@ public static partial class Scenes
 		inventory.PositionCatBubbles = new Image[9];
 		for (int i = 0; i < inventory.PositionCatBubbles.Length; i++)
 			inventory.PositionCatBubbles[i] = Img("CatBubble" + i, inventory.CatBubblesNode.transform, "UI/bubble", true, 20, 20, i * 21.5f, 0);
-		ButtonTo("WatchAdAlbum", inv, inventory.WatchAdOnAlbumEvent);
+		ButtonTo("WatchAdAlbum", inv, () => { inventory.WatchAdOnAlbumEvent(); ads.ShowVideo(false); });
 	}
 
 	static BioManager Bio(Transform ui, InventoryManager inventory)
@@ -502,8 +505,8 @@ public static partial class Scenes
 				loader.UnlockRoomId = i - 1;
 				loader.IDLevelLock = i - 1;
 				loader.LockedSprite = Img("Lock", b.transform, "UI/lock");
-				loader.GemSprite = Img("GemIcon", b.transform, "Sprites/gem");
 				loader.PriceText = Label("Price", b.transform);
+				loader.GemSprite = Img("GemIcon", loader.PriceText.transform, "Sprites/gem");
 			}
 			inventory.Notifications[i] = Img("Badge", b.transform, "UI/badge", false).gameObject;
 			selector.Loaders[i] = loader;
@@ -736,5 +739,22 @@ public static partial class Scenes
 		game.leftLimit = 50;
 		game.rightLimit = 250;
 		return panel;
+	}
+}
+
+// The heart's short animation, which turns the heart off when it ends.
+public class HeartAnimation : MonoBehaviour
+{
+	float end;
+
+	void OnEnable()
+	{
+		end = Time.time + 1f;
+	}
+
+	void Update()
+	{
+		if (Time.time >= end)
+			gameObject.SetActive(false);
 	}
 }

@@ -339,7 +339,7 @@ public static class Program
 			parts.Add("\"" + text.text.Replace("\n", " ") + "\"");
 		if (field != null)
 			parts.Add("input \"" + field.text + "\"");
-		if (image != null && image.sprite != null)
+		if (image != null && image.enabled && image.sprite != null)
 			parts.Add("[" + image.sprite.name + "]");
 		if (button != null)
 			parts.Add(button.interactable && button.enabled ? "(button)" : "(button off)");

@@ -119,6 +119,15 @@ public class PlayerTests : IDisposable
 		Assert.Single(ItemManager.instance.UnlockedSkins);
 	}
 
+	// Job 6: the pool holds five hearts; each ends after its short animation and shows again.
+	[Fact]
+	public void PettingKeepsShowingHeartsPastTheFirstFive()
+	{
+		Played();
+		Run("tap Cat", "tap PetButton", "down 360 640", "wait 4");
+		Assert.InRange(EngineHost.SceneObjects.Count(go => go.name == "HeartParticle(Clone)" && go.activeSelf), 1, 3);
+	}
+
 	// Job 10
 	[Fact]
 	public void BioPagesToTheNextCatAndARenameIsUndoneByAnEmptyName()
@@ -244,6 +253,9 @@ public class PlayerTests : IDisposable
 		Assert.True(Find("AdBanner").activeSelf || Find("AdBellBanner").activeSelf);
 		Run("call AdsManager ShowVideo true");
 		Assert.Equal(eCatState.Wander, Cat.maincat.currentState);
+		coins = Coins;
+		Run("tap BookButton", "tap ItemsAlbumButton", "tap WatchAdAlbum");
+		Assert.Equal(coins + 50, Coins);
 	}
 
 	// Job 19
@@ -354,6 +366,8 @@ public class PlayerTests : IDisposable
 	public void BackButtonClosesOneLayerAtATimeThenAsksToQuit()
 	{
 		Played();
+		Run("tap BookButton", "down 60 100", "up");
+		Assert.False(Find("Selector").activeSelf);
 		Run("tap Cat", "tap BookButton", "key escape");
 		Assert.False(Find("Selector").activeSelf);
 		Run("key escape");

@@ -154,7 +154,7 @@ public static class Program
 			lines.Add("device dialog \"" + d.Title + "\": \"" + d.Message + "\" [yes] [no]" + (d.Answered ? "" : " (answer yes / answer no)"));
 		foreach (AndroidSocialGate.Share sh in AndroidSocialGate.Shares.Skip(shares))
 			lines.Add("device share \"" + (string.IsNullOrEmpty(sh.Caption) ? "" : sh.Caption + " ") + sh.Message + "\""
-				+ (sh.Image != null ? " with a picture " + sh.Image.width + "x" + sh.Image.height : " without a picture"));
+				+ (sh.Image is null ? " without a picture" : " with a picture " + sh.Image.width + "x" + sh.Image.height));
 		foreach (AndroidNotificationManager.Notification n in AndroidNotificationManager.Scheduled.Where(n => n.Id > notifications))
 			lines.Add("device notification in " + n.Seconds + " s \"" + n.Title + "\": \"" + n.Message + "\"");
 		foreach (string url in EngineHost.OpenedUrls.Skip(urls))

@@ -66,7 +66,7 @@ public class AnaliticsEvents : MonoBehaviour {
 		Analytics.CustomEvent("Send Cat Random",new Dictionary<string, object>{});
 	}
 	public static void SendCatLuckyTravel(int percentage){
-		Analytics.CustomEvent("Send Cat Random", new Dictionary<string, object>{
+		Analytics.CustomEvent("Send Cat Lucky", new Dictionary<string, object>{
 			{"percentage",percentage}
 		});
 	}

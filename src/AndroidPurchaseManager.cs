@@ -74,6 +74,8 @@ public class AndroidPurchaseManager : MonoBehaviour {
 	}
 
 	void ActionConnectionResultReceived(GooglePlayConnectionResult result) {
+		// Only a sign-in cancelled at start keeps play services locked; ReportScore connects otherwise.
+		PlayerPrefs.DeleteKey ("LockPlayService");
 		lockSend = false;
 		tryConnection = false;
 		GooglePlayConnection.ActionConnectionResultReceived -= ActionConnectionResultReceived;

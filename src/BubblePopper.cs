@@ -31,12 +31,16 @@ public class BubblePopper : MonoBehaviour {
 			mAnimator = GetComponent<Animator>();
 		}
 
-		// Reset because the popper is reused from the pool: old coroutines, triggers and the tap
-		// flag would leak into the new bubble.
+		// Reset because the popper is reused from the pool: old coroutines, triggers, the tap
+		// flag, the raycast switched off by a pop and the game-end handler removed at the last
+		// game's end would leak into the new bubble.
 		StopAllCoroutines();
 		mAnimator.ResetTrigger("Pop");
 		mAnimator.ResetTrigger("SelfPop");
 		Tapped = false;
+		GetComponent<Image>().raycastTarget = true;
+		GamePoppeer.instance.GameEnded -= ForceDisable;
+		GamePoppeer.instance.GameEnded += ForceDisable;
 
 		gameObject.SetActive(true);
 
@@ -114,7 +118,7 @@ public class BubblePopper : MonoBehaviour {
 	public void ForceDisable()
 	{
 		StopAllCoroutines();
-		// Unsubscribes here because Awake subscribes again each time the object is created.
+		// Unsubscribes here because Awake subscribes a new bubble and Enable a reused one.
 		GamePoppeer.instance.GameEnded -= ForceDisable;
 		GamePoppeer.instance.ReturnPopper(this);
 		gameObject.SetActive(false);

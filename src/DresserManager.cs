@@ -520,7 +520,8 @@ public class DresserManager : MonoBehaviour {
 			iChunk.CurrentPage = CurrentPage;
 		} else if (CurrentPage < 0) 
 		{
-			CurrentPage = CurrentMaxPage - 1;
+			// An empty list has no last page, so it stays on page 0.
+			CurrentPage = CurrentMaxPage > 0 ? CurrentMaxPage - 1 : 0;
 			iChunk.CurrentPage = CurrentPage;
 		}
 		for (int i = 0; i < iChunk.StoreItems.Length; i++) 

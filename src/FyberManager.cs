@@ -140,8 +140,9 @@ public class FyberManager : MonoBehaviour
 	
 	public void StartVideoRequestLoop()
 	{
-		// The enumerator is kept so StopVideoRequestLoop can stop this exact coroutine.
-		videoRequestLoop = null;
+		// The enumerator is kept so StopVideoRequestLoop can stop this exact coroutine; a loop
+		// still running is stopped first.
+		StopVideoRequestLoop ();
 		videoRequestLoop = VideoRequestLoop ();
 		
 		StartCoroutine (videoRequestLoop);

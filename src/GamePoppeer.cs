@@ -133,7 +133,6 @@ public class GamePoppeer : MonoBehaviour {
 		Rect lRect = BubbleArea.rect;
 		lPopper.transform.localPosition = new Vector3(Random.Range(lRect.xMin, lRect.xMax), Random.Range(lRect.yMin, lRect.yMax), 0f);
 		lPopper.transform.localScale = new Vector3(0.5f, 0.5f, 0.5f);
-		lPopper.GetComponent<Image>().raycastTarget = true;
 		lPopper.Enable();
 	}
 

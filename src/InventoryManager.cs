@@ -348,8 +348,8 @@ public class InventoryManager : MonoBehaviour
         if (itemManager.CanBuyWGems(RoomData.CatPrice) && canBuy)
         {
             PlayerPrefs.SetInt("lockgemui", 1);
-            // canBuy is static, and it blocks repeat purchases until DisableBuyRandom restores it
-            // 1.7 s later.
+            // canBuy is static, and it blocks repeat purchases, a tap meanwhile doing nothing, until
+            // DisableBuyRandom restores it 1.7 s later.
             canBuy = false;
             itemManager.UseAndSaveGems(RoomData.CatPrice);
             ForceClose();
@@ -369,7 +369,7 @@ public class InventoryManager : MonoBehaviour
                 Cat.maincat.TriggerCatSkinBought();
             }
         }
-        else
+        else if (canBuy)
         {
             if (BannerManagger.instance != null)
             {
@@ -510,8 +510,8 @@ public class InventoryManager : MonoBehaviour
     {
         Book.sprite = BookOpenSprite;
 
-        // This toggles: a second call while the inventory is open closes it. The book sprite is
-        // set to open in either case.
+        // This toggles: a second call while the inventory is open closes it and sets the book
+        // back to closed.
         if (!Inventory.activeInHierarchy)
         {
             SoundManager.instance.PlaySound("pop2");
@@ -562,6 +562,8 @@ public class InventoryManager : MonoBehaviour
         else
         {
             Inventory.SetActive(false);
+            Book.sprite = BookClosedSprite;
+            isOpen = false;
         }
     }
 
@@ -893,11 +895,13 @@ public class InventoryManager : MonoBehaviour
 
     /// <summary>
     /// Any one granted permission in the result sets write access. Continue is always set, so a
-    /// waiting share can go on even after a denial.
+    /// waiting share can go on even after a denial. The handler removes itself: each request adds
+    /// it again.
     /// </summary>
     private void HandleActionPermissionsRequestCompleted(AN_GrantPermissionsResult res)
     {
         Debug.Log("HandleActionPermissionsRequestCompleted");
+        PermissionsManager.ActionPermissionsRequestCompleted -= HandleActionPermissionsRequestCompleted;
 
         foreach (var permission in res.RequestedPermissionsState)
         {
@@ -920,11 +924,11 @@ public class InventoryManager : MonoBehaviour
         hasWritePermission = PermissionsManager.IsPermissionGranted(AN_ManifestPermission.WRITE_EXTERNAL_STORAGE);
         if (!hasWritePermission)
         {
+            // Continue is reset before each request and set only by its callback, so the share
+            // waits for this request's answer.
+            Continue = false;
             PermissionsManager.ActionPermissionsRequestCompleted += HandleActionPermissionsRequestCompleted;
             PermissionsManager.Instance.RequestPermissions(AN_ManifestPermission.WRITE_EXTERNAL_STORAGE);
-            // Continue is only set by the permission callback and is never reset here. After the
-            // first request has completed, later calls skip the wait even if no new callback
-            // arrives.
             while (Continue == false)
             {
                 yield return null;
@@ -979,6 +983,7 @@ public class InventoryManager : MonoBehaviour
             Debug.Log("ShareIntent");
             ShareMessage += " #Android www.catgame.example/install";
             AndroidSocialGate.StartShareIntent("KleptoKats!!", ShareMessage, tex, string.Empty);
+            Destroy(tex);
         }
         if (NewCatShareEnabled && reward)
         {
@@ -1026,9 +1031,8 @@ public class InventoryManager : MonoBehaviour
 
         Flash.gameObject.SetActive(false);
 
-        // NewCatShare was deactivated above, so this check sees its current state, not the earlier
-        // NewCatShareEnabled value.
-        if (NewCatShare.activeInHierarchy)
+        // NewCatShare was deactivated above, so the state read at the start tells a new-cat share.
+        if (NewCatShareEnabled)
         {
             AnaliticsEvents.ShareNewCatEvent();
         }

@@ -36,7 +36,7 @@ public class MiniGame3 : MonoBehaviour {
 		// moveArmRoutine.
 		if (Input.GetMouseButtonDown (0)  || Input.GetMouseButtonUp (0) || Input.touchCount > 0) {
 			
-			Vector2 lMousePos = Application.isEditor ? new Vector2(Input.mousePosition.x, Input.mousePosition.y) : Input.GetTouch(0).position;
+			Vector2 lMousePos = Application.isEditor || Input.touchCount == 0 ? new Vector2(Input.mousePosition.x, Input.mousePosition.y) : Input.GetTouch(0).position;
 			Vector2 RelativePosition = Vector2.zero;
 			RectTransformUtility.ScreenPointToLocalPointInRectangle (fatherPanel, Input.mousePosition, null, out RelativePosition);
 			
@@ -116,7 +116,7 @@ public class MiniGame3 : MonoBehaviour {
 			// Width changes by twice the step as the position shifts by one step.
 			tmpSizeDelta.x += (speed * 2);
 			ui.localPosition = tmpLocalP;
-			ui.localPosition = tmpAnchorP;
+			ui.anchoredPosition = tmpAnchorP;
 			ui.sizeDelta = tmpSizeDelta;
 			yield return new WaitForFixedUpdate ();
 			
@@ -198,8 +198,9 @@ public class MiniGame3 : MonoBehaviour {
 			yield return new WaitForSeconds (rndm); //wait to pop
 			fish.localScale = new Vector2 (1, 1);
 			while (fish.localPosition.x < 320) {
+				Vector2 tmpAnchorP = fish.anchoredPosition;
 				fish.localPosition = new Vector2 (fish.localPosition.x + 1, fish.localPosition.y);
-				fish.anchoredPosition = new Vector2 (fish.localPosition.x + 1, fish.localPosition.y);
+				fish.anchoredPosition = new Vector2 (tmpAnchorP.x + 1, tmpAnchorP.y);
 				yield return new WaitForFixedUpdate ();
 			}
 			rndm = UnityEngine.Random.Range (1f, 4f);
@@ -209,8 +210,9 @@ public class MiniGame3 : MonoBehaviour {
 			fish.GetComponent<Image> ().sprite = fishSprites [rndmFish];
 			fish.GetComponent<MiniGameItem>().id = rndmFish;
 			while (fish.localPosition.x > -320) {
+				Vector2 tmpAnchorP = fish.anchoredPosition;
 				fish.localPosition = new Vector2 (fish.localPosition.x - 1, fish.localPosition.y);
-				fish.anchoredPosition = new Vector2 (fish.localPosition.x - 1, fish.localPosition.y);
+				fish.anchoredPosition = new Vector2 (tmpAnchorP.x - 1, tmpAnchorP.y);
 				yield return new WaitForFixedUpdate ();
 			}
 		}

@@ -33,15 +33,14 @@ public class RewardedCalendar : MonoBehaviour {
             // replaced while the key exists; it stays in use only while nothing is saved.
             if (_lastDateTime == DateTime.MinValue && PlayerPrefs.HasKey("LastRewardLogin")) {
 
-                // The date is written with ToString() under the current culture and parsed back
-                // under the same culture, so changing the device locale between runs can break the
-                // parse.
-                _lastDateTime = DateTime.Parse(PlayerPrefs.GetString("LastRewardLogin"), CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.AssumeLocal); 
+                // The date is written and parsed in the invariant culture, so it reads the same
+                // after the device locale changes.
+                _lastDateTime = DateTime.Parse(PlayerPrefs.GetString("LastRewardLogin"), CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeLocal); 
 
             }
             else if (PlayerPrefs.HasKey("LastRewardLogin")) {
 
-                _lastDateTime = DateTime.Parse(PlayerPrefs.GetString("LastRewardLogin"), CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.AssumeLocal);
+                _lastDateTime = DateTime.Parse(PlayerPrefs.GetString("LastRewardLogin"), CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeLocal);
 
             }
             return _lastDateTime;
@@ -60,10 +59,11 @@ public class RewardedCalendar : MonoBehaviour {
 
     public void ShowCalendar() {
 
-        // The node opens even without a saved ChainDay, but then nothing is drawn.
+        // The node opens even without a saved ChainDay, but then nothing is drawn; while a reward
+        // plays, its day is not saved yet and the animation draws it.
         DailyRewardNode.SetActive(true);        
 
-        if (PlayerPrefs.HasKey("ChainDay")) {
+        if (PlayerPrefs.HasKey("ChainDay") && !CheckLocked) {
             
             CurrentChainDay = PlayerPrefs.GetInt("ChainDay");
             DrawCalendar();
@@ -93,6 +93,11 @@ public class RewardedCalendar : MonoBehaviour {
         SetCurrentChainDay();
     }
 
+    void OnDisable() {
+        // A reward animation stops with the object and is unpaid; the next check runs it again.
+        CheckLocked = false;
+    }
+
     public void ExitCalendar() {
         if (CanExit) {
             DailyRewardNode.SetActive(false);
@@ -113,8 +118,8 @@ public class RewardedCalendar : MonoBehaviour {
                 CurrentChainDay = 0;
 
                 // First run: saves today's midnight and chain 0, and pays nothing today.
-                PlayerPrefs.SetString("LastRewardLogin", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0).ToString());
-                _lastDateTime = DateTime.Parse(PlayerPrefs.GetString("LastRewardLogin"), CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.AssumeLocal);
+                PlayerPrefs.SetString("LastRewardLogin", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0).ToString(CultureInfo.InvariantCulture));
+                _lastDateTime = DateTime.Parse(PlayerPrefs.GetString("LastRewardLogin"), CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeLocal);
                 Debug.Log("First Rewarded Login: " + _lastDateTime);
 
                 GridOne.SetActive(true);
@@ -139,10 +144,6 @@ public class RewardedCalendar : MonoBehaviour {
                     {
                         CheckLocked = true;
                         CanExit = false;
-                        // Only the string is saved; the cached _lastDateTime is refreshed by the
-                        // getter on the next read.
-                        PlayerPrefs.SetString("LastRewardLogin", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0).ToString());
-
 
                         CurrentChainDay = PlayerPrefs.GetInt("ChainDay") + 1;
 
@@ -153,7 +154,6 @@ public class RewardedCalendar : MonoBehaviour {
                             CurrentChainDay = 1;
                         }
 
-                        PlayerPrefs.SetInt("ChainDay", CurrentChainDay);
                         Debug.Log("Giving Reward: " + lastDateTime + " , Chain: " + CurrentChainDay);
                         StartCoroutine(PlayCalendarNewDayAnimation());
 
@@ -167,8 +167,8 @@ public class RewardedCalendar : MonoBehaviour {
                 {
                     // A gap of two or more days, or a clock set backward past a day, resets the
                     // chain to 0 and pays nothing today.
-                    PlayerPrefs.SetString("LastRewardLogin", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0).ToString());
-                    _lastDateTime = DateTime.Parse(PlayerPrefs.GetString("LastRewardLogin"), CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.AssumeLocal);
+                    PlayerPrefs.SetString("LastRewardLogin", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0).ToString(CultureInfo.InvariantCulture));
+                    _lastDateTime = DateTime.Parse(PlayerPrefs.GetString("LastRewardLogin"), CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.AssumeLocal);
                     PlayerPrefs.SetInt("ChainDay", 0);
                     Debug.Log("Lost Chain: " + CurrentChainDay);
 
@@ -225,6 +225,10 @@ public class RewardedCalendar : MonoBehaviour {
                     {
                         ItemManager.instance.AddAndSaveGems(gridObjects[i].RewardAmmount);
                     }
+                    // The chain and the login day are saved with the reward, so a reward cut short
+                    // is paid by the next check. The getter reads the saved string again.
+                    PlayerPrefs.SetString("LastRewardLogin", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0).ToString(CultureInfo.InvariantCulture));
+                    PlayerPrefs.SetInt("ChainDay", CurrentChainDay);
                     SoundManager.instance.PlaySound("Coin get");
 
                     // The copy grows by 0.3 a physics step from 1 up to 5 while fading by 0.1 an
@@ -250,6 +254,7 @@ public class RewardedCalendar : MonoBehaviour {
                     }
 
                     tempRend.color = new Color(1f, 1f, 1f, 0f);
+                    Destroy(tempParticle);
                     yield return new WaitForSeconds(1);
                     tempRend = gridObjects[i].StampImage;
 
@@ -327,6 +332,8 @@ public class RewardedCalendar : MonoBehaviour {
                     {
                         ItemManager.instance.AddAndSaveGems(gridObjects[i].RewardAmmount);
                     }
+                    PlayerPrefs.SetString("LastRewardLogin", new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0).ToString(CultureInfo.InvariantCulture));
+                    PlayerPrefs.SetInt("ChainDay", CurrentChainDay);
                     SoundManager.instance.PlaySound("Coin get");
 
                     GameObject tempParticle = Instantiate(gridObjects[i].RewardImage.gameObject, gridObjects[i].RewardImage.transform.position, gridObjects[i].RewardImage.transform.rotation) as GameObject;
@@ -350,6 +357,7 @@ public class RewardedCalendar : MonoBehaviour {
                     }
 
                     tempRend.color = new Color(1f, 1f, 1f, 0f);
+                    Destroy(tempParticle);
                     yield return new WaitForSeconds(1);
                     tempRend = gridObjects[i].StampImage;
 
@@ -394,7 +402,7 @@ public class RewardedCalendar : MonoBehaviour {
         }
 
         // Reached only when the coroutine runs to the end; if the object is disabled midway,
-        // Escape and exit stay locked.
+        // OnDisable unlocks the checks and Escape, and exit stays off.
         CheckLocked = false;
         CanExit = true;        
 

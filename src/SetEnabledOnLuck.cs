@@ -17,6 +17,10 @@ public class SetEnabledOnLuck : MonoBehaviour
         InventoryManager.UpdateLuckEvent += UpdateLuckData;
     }
 
+    void OnDestroy() {
+        InventoryManager.UpdateLuckEvent -= UpdateLuckData;
+    }
+
 	void OnEnable(){
 		if(mButton == null){
 			mButton = GetComponent<Button>();

@@ -27,8 +27,7 @@ public class SuperSonicManager : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Handlers are added each time the object is enabled and never removed, so repeated enables
-	/// add them again.
+	/// Handlers are added each time the object is enabled and removed when it is disabled.
 	/// </summary>
 	void OnEnable()
 	{
@@ -42,6 +41,18 @@ public class SuperSonicManager : MonoBehaviour {
 		SupersonicEvents.onVideoEndEvent += VideoEndEvent; 
 		SupersonicEvents.onRewardedVideoAdRewardedEvent += RewardedVideoAdRewardedEvent;
 		Supersonic.Agent.validateIntegration ();
+	}
+
+	void OnDisable()
+	{
+		SupersonicEvents.onRewardedVideoInitSuccessEvent -= RewardedVideoInitSuccessEvent;
+		SupersonicEvents.onRewardedVideoInitFailEvent -= RewardedVideoInitFailEvent;
+		SupersonicEvents.onRewardedVideoAdOpenedEvent -= RewardedVideoAdOpenedEvent;
+		SupersonicEvents.onRewardedVideoAdClosedEvent -= RewardedVideoAdClosedEvent;
+		SupersonicEvents.onVideoAvailabilityChangedEvent -= VideoAvailabilityChangedEvent;
+		SupersonicEvents.onVideoStartEvent -= VideoStartEvent;
+		SupersonicEvents.onVideoEndEvent -= VideoEndEvent;
+		SupersonicEvents.onRewardedVideoAdRewardedEvent -= RewardedVideoAdRewardedEvent;
 	}
 
 	public void ShowVideo()

@@ -120,9 +120,9 @@ public class WeeklySale : MonoBehaviour
 
 		if (PlayerPrefs.HasKey ("NextHappyParty"))
 		{
-			// The date is written and parsed in the current culture; text in another format makes
-			// Parse throw FormatException.
-			result = DateTime.Parse (PlayerPrefs.GetString("NextHappyParty") , System.Globalization.CultureInfo.CurrentCulture , DateTimeStyles.AssumeLocal);
+			// The date is written and parsed in the invariant culture, so a change of device locale
+			// still reads it.
+			result = DateTime.Parse (PlayerPrefs.GetString("NextHappyParty") , System.Globalization.CultureInfo.InvariantCulture , DateTimeStyles.AssumeLocal);
 		}
 		return result;
 	}
@@ -133,7 +133,7 @@ public class WeeklySale : MonoBehaviour
 	/// <param name="iDate">I date.</param>
 	public static void SaveNextSaleDate (DateTime iDate)
 	{
-		PlayerPrefs.SetString ("NextHappyParty", iDate.ToString ());
+		PlayerPrefs.SetString ("NextHappyParty", iDate.ToString (CultureInfo.InvariantCulture));
 		PlayerPrefs.Save ();
 	}
 

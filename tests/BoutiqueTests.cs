@@ -196,6 +196,11 @@ public class BoutiqueTests
 		EngineHost.Click(Slot(0).gameObject);
 		Assert.False(dress.isSameID(3, eSlotDressType.hat));
 		Assert.Equal(SpriteManager.instance.Empty, dress.HatRender.sprite);
+
+		// No glasses owned: going back a page stays on the empty page 0.
+		Tab(1);
+		dm.PreviousPage();
+		Assert.Equal(0, dm.Chunks[0].CurrentPage);
 		Assert.Empty(EngineHost.Errors);
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Google2u;
@@ -40,13 +41,14 @@ public class PlayerTests : IDisposable
 	}
 
 	// The first-play tutorial played, then the state the job needs saved, and the game started again.
-	static void Played(Action save = null)
+	static string Played(Action save = null)
 	{
 		string dir = Start();
 		Run(Tutorial);
 		if (save != null)
 			save();
 		Restart(dir);
+		return dir;
 	}
 
 	// The room's cat came back from a trip while the game was closed.
@@ -214,9 +216,9 @@ public class PlayerTests : IDisposable
 	public void CalendarPaysTheNextDayOfTheChain()
 	{
 		int coins = 0;
-		Played(() => {
+		string dir = Played(() => {
 			coins = Coins;
-			PlayerPrefs.SetString("LastRewardLogin", DateTime.Today.AddDays(-1).ToString());
+			PlayerPrefs.SetString("LastRewardLogin", DateTime.Today.AddDays(-1).ToString(CultureInfo.InvariantCulture));
 			PlayerPrefs.SetInt("ChainDay", 2);
 		});
 		Run("wait 3");
@@ -224,10 +226,26 @@ public class PlayerTests : IDisposable
 		Assert.Equal(coins + 30, Coins);
 		Assert.True(Find("Day3").GetComponent<GridObject>().StampImage.enabled);
 
-		// Back on the next day with the app still running.
-		PlayerPrefs.SetString("LastRewardLogin", DateTime.Today.AddDays(-1).ToString());
-		Run("pause", "resume", "wait 3");
+		// Back on the next day with the app still running, and closed before the reward is paid:
+		// the next start pays it.
+		coins = Coins;
+		PlayerPrefs.SetString("LastRewardLogin", DateTime.Today.AddDays(-1).ToString(CultureInfo.InvariantCulture));
+		Run("pause", "resume");
+		Restart(dir);
+		Run("wait 3");
 		Assert.Equal(4, PlayerPrefs.GetInt("ChainDay"));
+		Assert.Equal(coins + 40, Coins);
+
+		// The saved day still reads after the device's region changes.
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+		try {
+			Restart(dir);
+		} finally {
+			CultureInfo.CurrentCulture = culture;
+		}
+		Assert.Equal(4, PlayerPrefs.GetInt("ChainDay"));
+		Assert.Empty(EngineHost.Errors);
 	}
 
 	// Job 15
@@ -371,6 +389,10 @@ public class PlayerTests : IDisposable
 		Run("tap Cat", "tap BookButton", "key escape");
 		Assert.False(Find("Selector").activeSelf);
 		Run("key escape");
+		Assert.False(Find("TravelMenu").activeSelf);
+		// The album closed with its own button leaves no book layer for Back.
+		Run("tap BookButton", "tap ItemsAlbumButton", "tap CloseAlbum", "tap Cat", "key escape");
+		Assert.False(Find("Selector").activeSelf);
 		Assert.False(Find("TravelMenu").activeSelf);
 		string dir = Application.persistentDataPath;
 		EngineHost.Shutdown();

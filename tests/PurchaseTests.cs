@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -64,6 +65,19 @@ public class PurchaseTests
 		Assert.True(sale.gameObject.activeSelf);
 		Assert.True(sale.SaleNodes[(int)eSale.FIRSTSALE].activeSelf);
 		Assert.Equal("$1.00", weekly.SaleText.text);
+
+		// The renewal date still reads after the device's region changes.
+		string renewal = PlayerPrefs.GetString("NextHappyParty");
+		weekly.gameObject.SetActive(false);
+		CultureInfo culture = CultureInfo.CurrentCulture;
+		CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+		try {
+			weekly.gameObject.SetActive(true);
+		} finally {
+			CultureInfo.CurrentCulture = culture;
+		}
+		Assert.Equal(renewal, PlayerPrefs.GetString("NextHappyParty"));
+		Assert.Empty(EngineHost.Errors);
 	}
 
 	[Fact]

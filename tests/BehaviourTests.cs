@@ -3,7 +3,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// The small behaviours of the first commit that the jobs rest on, run as the engine runs them.
+// The small behaviours the game rests on, run as the engine runs them.
 [Collection("Engine")]
 public class BehaviourTests
 {

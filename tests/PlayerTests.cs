@@ -7,7 +7,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// The jobs as a person plays them: the player's own scenes (player/), each test in a new save
+// The game as a person plays it: the player's own scenes (player/), each test in a new save
 // folder, driven by the typed commands of player/Program.cs.
 [Collection("Engine")]
 public class PlayerTests : IDisposable
@@ -40,7 +40,7 @@ public class PlayerTests : IDisposable
 		Run("wait 1.5");
 	}
 
-	// The first-play tutorial played, then the state the job needs saved, and the game started again.
+	// The first-play tutorial played, then the state the test needs saved, and the game started again.
 	static string Played(Action save = null)
 	{
 		string dir = Start();
@@ -87,7 +87,6 @@ public class PlayerTests : IDisposable
 		get { return ItemManager.instance.GetCoins(); }
 	}
 
-	// Job 1
 	[Fact]
 	public void StartShowsTheLoadingProgressThenTheSavedRoom()
 	{
@@ -104,7 +103,6 @@ public class PlayerTests : IDisposable
 		Assert.True(Find("GameUI").activeSelf);
 	}
 
-	// Job 2
 	[Fact]
 	public void FirstPlayTutorialRerollsOnceAndEndsWithGems()
 	{
@@ -121,7 +119,7 @@ public class PlayerTests : IDisposable
 		Assert.Single(ItemManager.instance.UnlockedSkins);
 	}
 
-	// Job 6: the pool holds five hearts; each ends after its short animation and shows again.
+	// The pool holds five hearts; each ends after its short animation and shows again.
 	[Fact]
 	public void PettingKeepsShowingHeartsPastTheFirstFive()
 	{
@@ -130,7 +128,6 @@ public class PlayerTests : IDisposable
 		Assert.InRange(EngineHost.SceneObjects.Count(go => go.name == "HeartParticle(Clone)" && go.activeSelf), 1, 3);
 	}
 
-	// Job 10
 	[Fact]
 	public void BioPagesToTheNextCatAndARenameIsUndoneByAnEmptyName()
 	{
@@ -146,7 +143,7 @@ public class PlayerTests : IDisposable
 		Assert.Equal("Ximena", name.text);
 	}
 
-	// Job 10: item bios page through the owned items and wrap; a lone owned item stays on itself.
+	// Item bios page through the owned items and wrap; a lone owned item stays on itself.
 	[Fact]
 	public void ItemBioPagesThroughTheOwnedItems()
 	{
@@ -166,7 +163,6 @@ public class PlayerTests : IDisposable
 		Assert.Equal("catalog-2", item.sprite.name);
 	}
 
-	// Job 11
 	[Fact]
 	public void TappedRoomCatShowsItsNameTagWhichOpensItsBio()
 	{
@@ -178,7 +174,6 @@ public class PlayerTests : IDisposable
 		Assert.Equal("Ximena", Find("CatNameField").GetComponent<InputField>().text);
 	}
 
-	// Job 12
 	[Fact]
 	public void RoomBoughtAtTheDiscountLoadsAndShowsTheBadgeOfTheCatBackElsewhere()
 	{
@@ -197,7 +192,7 @@ public class PlayerTests : IDisposable
 		Assert.True(Child("Room1", "Badge").activeSelf);
 	}
 
-	// Job 12: a furnished room opens the next one for free, with no gems at all.
+	// A furnished room opens the next one for free, with no gems at all.
 	[Fact]
 	public void FurnishedRoomUnlocksTheNextForFree()
 	{
@@ -211,7 +206,6 @@ public class PlayerTests : IDisposable
 		Assert.Equal(0, ItemManager.instance.GetGems());
 	}
 
-	// Job 14
 	[Fact]
 	public void CalendarPaysTheNextDayOfTheChain()
 	{
@@ -248,7 +242,6 @@ public class PlayerTests : IDisposable
 		Assert.Empty(EngineHost.Errors);
 	}
 
-	// Job 15
 	[Fact]
 	public void TwentiethTheftShowsTheSaleBanner()
 	{
@@ -258,7 +251,6 @@ public class PlayerTests : IDisposable
 		Assert.Contains(Label("SalePrice"), AndroidPurchaseManager.instance.Prices.Values);
 	}
 
-	// Job 18
 	[Fact]
 	public void RewardedVideosPayCoinsOrBringTheCatBack()
 	{
@@ -276,7 +268,6 @@ public class PlayerTests : IDisposable
 		Assert.Equal(coins + 50, Coins);
 	}
 
-	// Job 19
 	[Fact]
 	public void RatePromptOpensTheRatingPageOnce()
 	{
@@ -288,7 +279,6 @@ public class PlayerTests : IDisposable
 		Assert.False(Find("RateUs").activeSelf);
 	}
 
-	// Job 20
 	[Fact]
 	public void SharedNewCatCardPaysTheRoomsReward()
 	{
@@ -313,7 +303,6 @@ public class PlayerTests : IDisposable
 		Assert.DoesNotContain("device", Program.Run("wait 0.1"));
 	}
 
-	// Job 21
 	[Fact]
 	public void SettingsToggleSoundAndNotificationsSetTheMusicAndTheLanguage()
 	{
@@ -326,7 +315,6 @@ public class PlayerTests : IDisposable
 		Assert.False(Find("FlagFrench").GetComponent<Button>().interactable);
 	}
 
-	// Job 22
 	[Fact]
 	public void LabelsShownAfterALanguageChangeAreInThatLanguage()
 	{
@@ -337,7 +325,6 @@ public class PlayerTests : IDisposable
 		Assert.Equal("SONIDO", Label("SoundTitle"));
 	}
 
-	// Job 28
 	[Fact]
 	public void LastBasementKeyShowsTheDoorToTheBasementWithItsRooms()
 	{
@@ -355,7 +342,6 @@ public class PlayerTests : IDisposable
 		Assert.True(Find("BasementItem0").activeSelf);
 	}
 
-	// Job 29
 	[Fact]
 	public void SeventhTheftShowsTheBellWithItsHint()
 	{
@@ -367,7 +353,7 @@ public class PlayerTests : IDisposable
 		Assert.False(Find("BoutiqueTab").activeSelf);
 	}
 
-	// Job 29: over 999 coins, every third theft past the third offers another cat.
+	// Over 999 coins, every third theft past the third offers another cat.
 	[Fact]
 	public void RichSixthTheftOffersAnotherCat()
 	{
@@ -379,7 +365,6 @@ public class PlayerTests : IDisposable
 		Assert.False(Find("BuyCatBanner").activeSelf);
 	}
 
-	// Job 30
 	[Fact]
 	public void BackButtonClosesOneLayerAtATimeThenAsksToQuit()
 	{
@@ -414,7 +399,6 @@ public class PlayerTests : IDisposable
 		Assert.EndsWith("answered yes\nquit", session.Replace("\r", "").TrimEnd());
 	}
 
-	// Job 31
 	[Fact]
 	public void RoomPrefabsHoldTheirItemsInOrderAndACatPerRow()
 	{
@@ -427,7 +411,6 @@ public class PlayerTests : IDisposable
 		}
 	}
 
-	// Job 33
 	[Fact]
 	public void LastCatBoughtShowsTheAllCatsBanner()
 	{
@@ -442,7 +425,6 @@ public class PlayerTests : IDisposable
 		Assert.True(Find("AllCatsBanner").activeSelf);
 	}
 
-	// Job 34
 	[Fact]
 	public void WebLinkOpensItsPage()
 	{

@@ -22,10 +22,10 @@ public class AnaliticsEvents : MonoBehaviour {
 		Analytics.CustomEvent("Full_Inventoryl",new Dictionary<string,object>{});
 	}
 
-	public static void GoldenCatScore(int percentage)
+	public static void GoldenCatScore(int score)
 	{
 		Analytics.CustomEvent("Golden_Cat_Score", new Dictionary<string, object>{
-			{"score",percentage}
+			{"score",score}
 		});
 	}
 

@@ -232,32 +232,32 @@ public class BioManager : MonoBehaviour {
 	private int GetCurrentItemBioPosition()
 	{
 		int Count = 0;
-		int CatPosition = 0;
+		int ItemPosition = 0;
 
-		foreach (int CatID in ItemManager.instance.UnlockedItems) 
+		foreach (int ItemID in ItemManager.instance.UnlockedItems) 
 		{
-			if(ItemManager.instance.RoomItems.ContainsKey(CatID) && ImageID == ItemManager.instance.RoomItems[CatID].ID)
+			if(ItemManager.instance.RoomItems.ContainsKey(ItemID) && ImageID == ItemManager.instance.RoomItems[ItemID].ID)
 			{
-				CatPosition = Count;
+				ItemPosition = Count;
 				break;
 			}
 			
 			Count++;
 		}
 
-		return CatPosition;
+		return ItemPosition;
 	}
 
 	private int GetCurrentItemID()
 	{
 		int Count = 0;
-		int CatPosition = 0;
+		int ItemPosition = 0;
 		
-		foreach (int CatID in ItemManager.instance.UnlockedItems) 
+		foreach (int ItemID in ItemManager.instance.UnlockedItems) 
 		{
-			if(ItemManager.instance.RoomItems.ContainsKey(CatID) && ImageID == ItemManager.instance.RoomItems[CatID].ID)
+			if(ItemManager.instance.RoomItems.ContainsKey(ItemID) && ImageID == ItemManager.instance.RoomItems[ItemID].ID)
 			{
-				return ItemManager.instance.RoomItems[CatID].ID;
+				return ItemManager.instance.RoomItems[ItemID].ID;
 			}
 
 		}

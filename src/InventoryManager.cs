@@ -394,9 +394,9 @@ public class InventoryManager : MonoBehaviour
         UpdateBuyRandomButton();
     }
 
-    void UpdateGemText(int iCoins)
+    void UpdateGemText(int iGems)
     {
-        GemText.text = iCoins.ToString();
+        GemText.text = iGems.ToString();
     }
 
     void Update()
@@ -1204,10 +1204,10 @@ public class InventoryManager : MonoBehaviour
                 // only after their key exists, and use "name/".
                 if (PlayerPrefs.HasKey(RoomData.Rooms[i]) || i == 0)
                 {
-                    System.DateTime Time = CatDataManager.LoadReturnDate((i == 0) ? string.Empty : (RoomData.Rooms[i] + "/"));
+                    System.DateTime ReturnDate = CatDataManager.LoadReturnDate((i == 0) ? string.Empty : (RoomData.Rooms[i] + "/"));
                     // The badge is shown only when the cat was out, a return date is saved (not
                     // MinValue), and that date is already in the past.
-                    if (CatDataManager.WasKleptoing((i == 0) ? string.Empty : (RoomData.Rooms[i] + "/")) && Time != System.DateTime.MinValue && Time < System.DateTime.Now)
+                    if (CatDataManager.WasKleptoing((i == 0) ? string.Empty : (RoomData.Rooms[i] + "/")) && ReturnDate != System.DateTime.MinValue && ReturnDate < System.DateTime.Now)
                     {
                         MainNotification.gameObject.SetActive(true);
                         Notifications[i].gameObject.SetActive(true);

@@ -26,7 +26,7 @@ public class TutorialManager : MonoBehaviour
 	public SpriteRenderer Room;
 	public List<CountTriggerPair> CountTriggerPairs = new List<CountTriggerPair> ();
 	bool Continue;
-	int rollLimit;
+	int rollCount;
 	bool FirstTutorial = true;
 
 	/// <summary>
@@ -185,11 +185,11 @@ public class TutorialManager : MonoBehaviour
 		}
 		// Start makes the first roll, so the player gets one reroll; the second roll shows
 		// LastChance.
-		if (rollLimit > 0)
+		if (rollCount > 0)
 		{
 			LastChance.SetActive (true);
 		}
-		rollLimit++;
+		rollCount++;
 		Continue = false;
 		RerrollCatSkins.SetActive (false);
 		ConfirmButton.SetActive (false);
@@ -222,7 +222,7 @@ public class TutorialManager : MonoBehaviour
 
 		// The second lock skips the reroll choice. StopAllCoroutines also ends any pending
 		// BoutiqueTutorialDelay.
-		if (rollLimit < 2)
+		if (rollCount < 2)
 		{
 			Continue = false;
 			StopButton.SetActive (false);

@@ -21,14 +21,14 @@ namespace Google2u
 		public string _CN_Tradicional;
 		
 		
-		private static Dictionary<string,int> aat = null;
+		private static Dictionary<string,int> __StringToIndex = null;
 		
 		/// <summary>
 		/// The first parameter receives the id text and is discarded. Every other argument must be
 		/// non-null, because Trim is called on each and a null would throw.
 		/// </summary>
 		public Cats4Row(
-		string lol,
+		string __ID,
 		string __Name,
 		string __EN,
 		string __ES,

@@ -17,7 +17,7 @@ namespace Google2u {
 		/// Maps column names to the positions used by GetStringDataByIndex; keep both in the same
 		/// order, e.g. "pt_BR" is 4 in each.
 		/// </summary>
-		static Dictionary<string, int> _eii = new Dictionary<string,int>() {
+		static Dictionary<string, int> __StringToIndex = new Dictionary<string,int>() {
 			{"Name", 0}, {"EN", 1}, {"ES", 2}, {"FR", 3}, {"pt_BR", 4}, {"RU", 5}, {"CN_Simplificado", 6}, {"CN_Tradicional", 7}, {"JPN", 8},
 		};
 
@@ -41,7 +41,7 @@ namespace Google2u {
 		public int Length {
 			get {
 				// Fixed at the nine stored columns; adding a language means changing this, the
-				// switches and _eii together.
+				// switches and __StringToIndex together.
 				return 9;
 			}
 		}

@@ -26,10 +26,10 @@ namespace Google2u {
 		static Dictionary<string, int> __StringToIndex = null; 
 		
 		/// <summary>
-		/// __conf is never read. Every text argument must be non-null, since Trim is called on each
+		/// __ID is never read. Every text argument must be non-null, since Trim is called on each
 		/// and a null throws NullReferenceException.
 		/// </summary>
-		public Sheet1Row(string __conf, string __EN, string __SP, string __FR, string __pt_BR, string __RU, string __CN_Simplificado, string __CN_Tradicional, string __JPN) {
+		public Sheet1Row(string __ID, string __EN, string __SP, string __FR, string __pt_BR, string __RU, string __CN_Simplificado, string __CN_Tradicional, string __JPN) {
 			_EN = __EN.Trim();
 			_SP = __SP.Trim();
 			_FR = __FR.Trim();

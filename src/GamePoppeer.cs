@@ -153,7 +153,7 @@ public class GamePoppeer : MonoBehaviour {
 			iPool.RemoveAt(0);
 			return lItem;
 		}
-		GameObject lObject = (GameObject)Instantiate(iPrefab.gameObject);
+		GameObject lObject = Instantiate(iPrefab.gameObject);
 		lObject.transform.SetParent(iArea);
 		Spawned.Add(lObject);
 		return lObject.GetComponent<T>();

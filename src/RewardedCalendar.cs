@@ -233,7 +233,7 @@ public class RewardedCalendar : MonoBehaviour {
 
                     // The copy grows by 0.3 a physics step from 1 up to 5 while fading by 0.1 an
                     // alpha, so it is fully clear after about ten of its roughly 14 steps.
-                    GameObject tempParticle = Instantiate(gridObjects[i].RewardImage.gameObject, gridObjects[i].RewardImage.transform.position, gridObjects[i].RewardImage.transform.rotation) as GameObject;
+                    GameObject tempParticle = Instantiate(gridObjects[i].RewardImage.gameObject, gridObjects[i].RewardImage.transform.position, gridObjects[i].RewardImage.transform.rotation);
                     UnityEngine.UI.Image tempRend = tempParticle.GetComponent<UnityEngine.UI.Image>();
 
 
@@ -336,7 +336,7 @@ public class RewardedCalendar : MonoBehaviour {
                     PlayerPrefs.SetInt("ChainDay", CurrentChainDay);
                     SoundManager.instance.PlaySound("Coin get");
 
-                    GameObject tempParticle = Instantiate(gridObjects[i].RewardImage.gameObject, gridObjects[i].RewardImage.transform.position, gridObjects[i].RewardImage.transform.rotation) as GameObject;
+                    GameObject tempParticle = Instantiate(gridObjects[i].RewardImage.gameObject, gridObjects[i].RewardImage.transform.position, gridObjects[i].RewardImage.transform.rotation);
                     UnityEngine.UI.Image tempRend = tempParticle.GetComponent<UnityEngine.UI.Image>();
 
 

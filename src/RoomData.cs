@@ -108,7 +108,7 @@ public class RoomData : MonoBehaviour {
 		RoomNode = Resources.Load<GameObject>(Rooms[iLevel]);
 		
 		
-		RoomNode = (GameObject)Instantiate(RoomNode);
+		RoomNode = Instantiate(RoomNode);
 		
 		var tutorialManager = FindObjectOfType<TutorialManager>();
 		// The room prefab's first child must hold the background SpriteRenderer.

@@ -203,13 +203,13 @@ public class SpriteManager : MonoBehaviour {
 		// The scene's own coin effect joins the pool, so the pool holds 11 effects.
 		CoinList.Add(CoinParticle);
 		for (int i = 0; i < 10; i++) {
-			GameObject tempCopy = (GameObject)Instantiate(CoinParticle);
+			GameObject tempCopy = Instantiate(CoinParticle);
 			tempCopy.SetActive(false);
 			CoinList.Add(tempCopy);
 		}
 		for (int i = 0; i < 5; i++) {
 
-			GameObject tempCopy = (GameObject)Instantiate(HeartParticlePrefab);
+			GameObject tempCopy = Instantiate(HeartParticlePrefab);
 			tempCopy.SetActive(false);
 			tempCopy.transform.parent = gameObject.transform;
 			hearthParticles.Add(tempCopy);

@@ -82,8 +82,7 @@ public class MiniGame3 : MonoBehaviour {
 		StopAllCoroutines ();
 		moveArmRoutine = null;
 		for(int i = 0; i < fishes.Length; i++){
-			RectTransform tmpFish = fishes[i].GetComponent<RectTransform>();
-			ResetFish (tmpFish);
+			ResetFish (fishes[i].GetComponent<RectTransform>());
 		}
 	}
 

@@ -25,8 +25,7 @@ public class ResourcesUIImage : MonoBehaviour
     }
     void OnEnable()
     {
-        Sprite sprite = Resources.Load<Sprite>(url);
-        image.sprite = sprite;
+        image.sprite = Resources.Load<Sprite>(url);
     }
     void OnDisable()
     {

@@ -131,8 +131,7 @@ public class SceneNameManager : MonoBehaviour {
         selectedCatImage = sprite;
 
 
-        string name = BioManager.GetCatName(sprite);
-        sceneNameTxt.text = name;
+        sceneNameTxt.text = BioManager.GetCatName(sprite);
 
         EnableUI();
     }

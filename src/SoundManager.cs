@@ -98,14 +98,11 @@ public class SoundManager : MonoBehaviour {
 	}
 	
 	AudioSource GetSource(){
-		AudioSource TheSource = null;
 		if(Sources.Count <= 0){
 			CreateSource();
 		}
 		
-		TheSource = Sources.Pop();
-		
-		return TheSource;
+		return Sources.Pop();
 	}
 
 	public void MuteSound(){

@@ -114,8 +114,7 @@ public class SuperSonicManager : MonoBehaviour {
 	public void RequestVideo()
 	{
 
-		bool check =Supersonic.Agent.isRewardedVideoAvailable ();
-		if (check) {
+		if (Supersonic.Agent.isRewardedVideoAvailable ()) {
 			if(SuperSonicAdAvailable!=null)
 			{SuperSonicAdAvailable();}
 				}

@@ -160,9 +160,9 @@ public static partial class Scenes
 		GameObject postItNode = Go("PostIts", h);
 		postIts.postItOn = Spr("UI/postit_on");
 		postIts.postItCleared = Spr("UI/postit_cleared");
-		postIts.hints = Sprs("UI/postit_hint", 4);
-		postIts.postIts = new Image[4];
-		for (int i = 0; i < 4; i++) {
+		postIts.hints = Sprs("UI/postit_hint", RoomData.Rooms.Length);
+		postIts.postIts = new Image[RoomData.Rooms.Length];
+		for (int i = 0; i < postIts.postIts.Length; i++) {
 			int index = i;
 			postIts.postIts[i] = ButtonTo("PostIt" + i, postItNode.transform, () => postIts.ShowHint(index)).GetComponent<Image>();
 		}
@@ -184,7 +184,7 @@ public static partial class Scenes
 		// The mini-games, one panel per room, and their score.
 		Transform games = Go("MiniGames", ui).transform;
 		popper.PopText = Label("Score", games);
-		popper.GameIcons = Sprs("UI/minigame_icon", 4);
+		popper.GameIcons = Sprs("UI/minigame_icon", RoomData.Rooms.Length);
 		popper.GamePanels = new[] { Bubbles(games, popper), FoodCatch(games, popper), Fishing(games), Attack(games) };
 		foreach (GameObject panel in popper.GamePanels)
 			ButtonTo("ExitGame", panel.transform, popper.EndGame);
@@ -586,7 +586,7 @@ public static partial class Scenes
 		dresser.CheckoutLabels = new GameObject[4];
 		string[] slots = { "Hat", "Glass", "Dress", "Tail" };
 		Transform cart = Go("Cart", d).transform;
-		for (int i = 0; i < 4; i++) {
+		for (int i = 0; i < slots.Length; i++) {
 			int slot = i;
 			dresser.CatPreviewWears[i] = Img("Wear" + slots[i], dresser.CatPreview.transform, "Sprites/empty");
 			dresser.TabButtons[i] = ButtonTo("Tab" + slots[i], d, () => dresser.SwitchButton(slot));
@@ -625,7 +625,7 @@ public static partial class Scenes
 		dresser.mSwipe.Node = node;
 		InventoryScrollChunk1 page = Add<InventoryScrollChunk1>(Go("CatalogPage", node));
 		page.StoreItems = new StoreItem[16];
-		for (int i = 0; i < 16; i++)
+		for (int i = 0; i < page.StoreItems.Length; i++)
 			page.StoreItems[i] = StoreSlot("StoreItem" + i, page.transform, -255 + (i % 4) * 170, 225 - (i / 4) * 150);
 		dresser.Chunks = new[] { page };
 		ButtonTo("NextCatalogPage", d, dresser.NextPage);

@@ -87,7 +87,7 @@ public static partial class Scenes
 		basement.RoomParts = new GameObject[4];
 		basement.CameraTargets = new Transform[4];
 		basement.roomsUnlocked = new bool[4];
-		for (int i = 0; i < 4; i++) {
+		for (int i = 0; i < basement.RoomParts.Length; i++) {
 			basement.RoomParts[i] = Go("BasementRoom" + i, world.transform, -18f + i * 12f, 0, false);
 			Add<SpriteRenderer>(basement.RoomParts[i]).sprite = Spr("Basement/room" + i);
 			basement.CameraTargets[i] = Go("CameraTarget" + i, world.transform, -18f + i * 12f, 0).transform;

@@ -153,10 +153,10 @@ public class DresserManager : MonoBehaviour {
 	void InitDresser()
 	{
 		CatPreview.sprite = Cat.maincat.mRenderer.sprite;
-		CatPreviewWears [0].sprite = CatDressManager.instance.HatRender.sprite;
-		CatPreviewWears [1].sprite = CatDressManager.instance.GlassRender.sprite;
-		CatPreviewWears [2].sprite = CatDressManager.instance.DressRender.sprite;
-		CatPreviewWears [3].sprite = CatDressManager.instance.TailRender.sprite;
+		CatPreviewWears [(int)eSlotDressType.hat].sprite = CatDressManager.instance.HatRender.sprite;
+		CatPreviewWears [(int)eSlotDressType.glass].sprite = CatDressManager.instance.GlassRender.sprite;
+		CatPreviewWears [(int)eSlotDressType.dress].sprite = CatDressManager.instance.DressRender.sprite;
+		CatPreviewWears [(int)eSlotDressType.tail].sprite = CatDressManager.instance.TailRender.sprite;
 		for (int i = 0; i < BoutiqueObjects.Length; i++) 
 		{
 			BoutiqueObjects [i].SetActive (false);

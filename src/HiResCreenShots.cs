@@ -2,8 +2,8 @@ using UnityEngine;
 using System.Collections;
 
 /// <summary>
-/// Shares a picture of the room with the room_sharetext message. The camera render is not
-/// rebuilt, so the picture is the screen, read at the end of the frame.
+/// Shares a picture of the room with the room_sharetext message; the picture is the screen, read
+/// at the end of the frame.
 /// </summary>
 public class HiResCreenShots : MonoBehaviour {
 
